@@ -12,12 +12,12 @@ namespace SinavDagitimProgramiv2
 {
     public class anasayfa : Form
     {
-        public static string cs = "CONNECTION_STRING";
+        public static string cs = "Data Source=SinavTakvimi.db";
         public static string[] cinsiyet = new string[] { "GENDER_1", "GENDER_2" };
         public static string[] okultanimi = new string[] { "", "", "" };
         public static bool lisans = false;
         public static string demotext = "DEMO_TEXT";
-        public static string lisansadres = "LICENCE_ADDRESS";
+        public static string lisansadres = System.Configuration.ConfigurationManager.AppSettings["lisansadres"];
         public static int fontsize = 8;
 
         private System.ComponentModel.IContainer components = null;
@@ -133,7 +133,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection con = new SQLiteConnection(cs))
             {
                 con.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand("SELECT * FROM ayarlar", con))
+                using (SQLiteCommand cmd = new SQLiteCommand("SELECT * FROM tbl_tanimlamalar", con))
                 {
                     using (SQLiteDataReader dr = cmd.ExecuteReader())
                     {
@@ -191,6 +191,12 @@ namespace SinavDagitimProgramiv2
                     }
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static string MyValuesof(int n)
+        {
+            return LocalStringTable.StringLookup.Get(n);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -476,7 +476,7 @@ inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
                                                 PdfContentByte cb3 = writer.DirectContent;
 
                                                 cb3.BeginText();
-                                                cb3.SetFontAndSize(BaseFont.CreateFont("Calibri", BaseFont.CP1254, false), 8);
+                                                cb3.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8);
                                                 cb3.ShowTextAligned(Element.ALIGN_RIGHT, "", 0, 0, 0);
                                                 cb3.EndText();
                                             }
@@ -531,7 +531,7 @@ inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
             //sınav üst bilgi
             PdfContentByte cb2 = writer.DirectContent;
             cb2.BeginText();
-            cb2.SetFontAndSize(BaseFont.CreateFont("Calibri", BaseFont.CP1254, false), 8);
+            cb2.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8);
             cb2.SetTextMatrix(document.LeftMargin, document.PageSize.Height - document.TopMargin);
 
             cb2.ShowTextAligned(Element.ALIGN_RIGHT, "SINAV İCRA TARİHİ", newx, newy, 0);
@@ -546,7 +546,7 @@ inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
             cb2.ShowTextAligned(Element.ALIGN_RIGHT, "GÖZETMEN", newx, newy - 30, 0);
             cb2.ShowTextAligned(Element.ALIGN_LEFT, ustbilgi[4] + " " + ustbilgi[5], newx, newy - 30, 0);
 
-            cb2.SetFontAndSize(BaseFont.CreateFont("Montserrat", BaseFont.CP1254, false), 8);
+            cb2.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8);
             cb2.ShowTextAligned(Element.ALIGN_CENTER, anasayfa.okultanimi[0], 220, newy, 0);
             cb2.ShowTextAligned(Element.ALIGN_CENTER, anasayfa.okultanimi[1], 220, newy - 10, 0);
             cb2.ShowTextAligned(Element.ALIGN_CENTER, ustbilgi[9] + " - " + anasayfa.okultanimi[2], 220, newy - 20, 0);
@@ -559,10 +559,10 @@ inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
             cb2.LineTo(document.PageSize.Width - 20, newy - 32);
             cb2.Stroke();
 
-            cb2.SetFontAndSize(BaseFont.CreateFont("Calibri", BaseFont.CP1254, false), 25);
+            cb2.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 25);
             cb2.ShowTextAligned(Element.ALIGN_LEFT, ustbilgi[8], 20, newy - 15, 0);
 
-            cb2.SetFontAndSize(BaseFont.CreateFont("Calibri", BaseFont.CP1254, false), 10);
+            cb2.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 10);
             cb2.ShowTextAligned(Element.ALIGN_LEFT, ustbilgi[9], 20, newy - 30, 0);
 
 
@@ -580,7 +580,7 @@ inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
 
             PdfContentByte cb2 = writer.DirectContent;
             cb2.BeginText();
-            cb2.SetFontAndSize(BaseFont.CreateFont("Calibri", BaseFont.CP1254, false), 8);
+            cb2.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8);
             cb2.ShowTextAligned(Element.ALIGN_RIGHT, anasayfa.demotext, newx, newy, 0);
             cb2.EndText();
         }

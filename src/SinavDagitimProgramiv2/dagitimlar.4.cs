@@ -499,7 +499,7 @@ namespace SinavDagitimProgramiv2
             // The font is loaded from a path relative to the working directory with CP1254
             // encoding, so Turkish letters such as İ, Ş and Ğ can be printed. It is not embedded
             // (false). A new BaseFont is created on each call.
-            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.pfb", "CP1254", false);
+            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
             // The size comes from the form's numeric control when each cell is built. A change to
             // it mid-report affects only the cells built after the change.
             iTextSharp.text.Font normalfont = new iTextSharp.text.Font(puanyildiz, (float)numFontSize.Value , iTextSharp.text.Font.NORMAL);
@@ -521,7 +521,7 @@ namespace SinavDagitimProgramiv2
         private PdfPCell cellkucuk(string text, string konum)
         {
 
-            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.pfb", "CP1254", false);
+            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
             // Uses the same font three points smaller. For example, a size of 10 gives 7, and a
             // setting of 3 or less gives a size of zero or below.
             iTextSharp.text.Font normalfont = new iTextSharp.text.Font(puanyildiz, (float)numFontSize.Value - 3.0f, iTextSharp.text.Font.NORMAL);

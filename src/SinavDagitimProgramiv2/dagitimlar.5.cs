@@ -34,19 +34,19 @@ namespace SinavDagitimProgramiv2
         }
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            komplesec(dgSalonEkle ,true, checkBox1);
+            komplesec(dgSalonEkle ,1, checkBox1);
         }
         private void checkBox4_CheckedChanged(object sender, EventArgs e)
         {
-            komplesec(dgGozetmenOgretmenler, true, checkBox4);
+            komplesec(dgGozetmenOgretmenler, 1, checkBox4);
         }
         private void checkBox5_CheckedChanged(object sender, EventArgs e)
         {
-            komplesec(dgraporSiniflar, false, checkBox5);
+            komplesec(dgraporSiniflar, 0, checkBox5);
         }
         private void checkBox6_CheckedChanged(object sender, EventArgs e)
         {
-            komplesec(dgraporSalonlar, true, checkBox6);
+            komplesec(dgraporSalonlar, 1, checkBox6);
         }
         private void dgOgrenciEkle_CellClick(object sender, DataGridViewCellEventArgs e)
         {

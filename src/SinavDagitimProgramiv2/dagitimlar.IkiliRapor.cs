@@ -21,7 +21,7 @@ namespace SinavDagitimProgramiv2
         {
             // Only continues when at least one row is ticked in the checkbox column (index 1).
             // Otherwise the user gets a message instead.
-            if (secimvarmi(dgraporSalonlar,index:1))
+            if (secimvarmi(dgraporSalonlar,secimcol:1))
             {
                 Document document = new Document();
                 // Fixed relative file name in the working directory. FileMode.Create overwrites

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
 
 namespace SinavDagitimProgramiv2
 {
