@@ -43,20 +43,9 @@ namespace SinavDagitimProgramiv2
             {
                 // The check cell is compared as the string "True" here, and cast to bool in the
                 // fill loop below, so it must hold a real bool value.
+                // The halls of a distribution are the halls its seats name in salonogrenciler.
                 if (dgrd1.Cells[1].Value.ToString() == "True")
                 {
-                    using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
-                    {
-                        sqlite_datareader.Open();
-                        using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
-                        {
-                            sqlite_cmd.CommandText = "insert into salonlar (dagitim_id,salon_id)"
-                                + " values (@dagitim_id,@salon_id)";
-                            sqlite_cmd.Parameters.AddWithValue("@dagitim_id", s_id);
-                            sqlite_cmd.Parameters.AddWithValue("@salon_id", dgrd1.Cells[0].Value.ToString());
-                            sqlite_cmd.ExecuteNonQuery();
-                        }
-                    }
                     salonsayisi++;
                 }
                 // Column 7 is the per-hall seat counter for this run. It is reset for every row,
@@ -70,11 +59,14 @@ namespace SinavDagitimProgramiv2
                 Random r = new Random();
                 using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
                 {
+                    // Only the students listed now take part in this distribution, none of them seated yet.
+                    sqlite_cmd.CommandText = "update ogrenciler set ogrencisinav = '0'";
+                    sqlite_cmd.ExecuteNonQuery();
                     foreach (DataGridViewRow dgrd1 in dgOgrenciEkle.Rows)
                     {
                         sqlite_cmd.Parameters.Clear();
-                        sqlite_cmd.CommandText = "update ogrenciler set sira_no = @sira_no, ogrenci_sinifi = @ogrenci_sinifi"
-                            + " where ogrenci_no = @ogrenci_no";
+                        sqlite_cmd.CommandText = "update ogrenciler set sira_no = @sira_no, sinav = @ogrenci_sinifi, ogrencisinav = '1', ogrencidurum = '0'"
+                            + " where id = @ogrenci_no";
                         // Random.Next excludes its upper bound, so each student gets a random
                         // sira_no from 1000 to 9998. The value is not checked for uniqueness.
                         sqlite_cmd.Parameters.AddWithValue("@sira_no", r.Next(1000, 9999).ToString());
@@ -112,9 +104,9 @@ namespace SinavDagitimProgramiv2
                             dgrd1.Cells[7].Value = doluluk;
                             int sex = Int16.Parse(dgrd1.Cells[5].Value.ToString());
                             int salonsinif = Int16.Parse(dgrd1.Cells[6].Value.ToString());
-                            // The hall's sex and class values and the seat number are passed to
+                            // The hall's rows and seats per desk and the seat number are passed to
                             // ogrencisec. Its first result is a student number, or "" when no
-                            // student fits. Its second result is stored as salon_sira_no.
+                            // student fits. Its second result, the class, is stored as sinif_id.
                             string[] secilen = ogrencisec(salonsinif,sex,s_id, Int16.Parse(dgrd1.Cells[0].Value.ToString()),doluluk,0); // şuanki dağıtımın id'si buraya
 
                             if(secilen[0] != "")
@@ -124,7 +116,7 @@ namespace SinavDagitimProgramiv2
                                     sqlite_datareader.Open();
                                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
                                     {
-                                        sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,sira_no,salon_sira_no)"
+                                        sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id)"
                                           + " values ("
                                           + "@dagitim_id,"
                                           + "@ogrenci_no,"
@@ -176,9 +168,9 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection sqlite_datareader1 = new SQLiteConnection(anasayfa.cs))
             {
                 sqlite_datareader1.Open();
-                // Students still at ogrenci_durum = 0 after the fill are treated as unplaced for
-                // this distribution.
-                using (SQLiteCommand sqlite_cmd1 = new SQLiteCommand("select * from ogrenciler where ogrenci_durum = 0", sqlite_datareader1))
+                // Chosen students still at ogrencidurum = 0 after the fill are treated as unplaced
+                // for this distribution.
+                using (SQLiteCommand sqlite_cmd1 = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1'", sqlite_datareader1))
                 {
                     using (SQLiteDataReader sqlite_datareader2 = sqlite_cmd1.ExecuteReader())
                     {
@@ -186,7 +178,7 @@ namespace SinavDagitimProgramiv2
                         {
                             using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader1))
                             {
-                                sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,sira_no,salon_sira_no)"
+                                sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id)"
                                   + " values ("
                                   + "@dagitim_id,"
                                   + "@ogrenci_no,"
@@ -309,7 +301,7 @@ namespace SinavDagitimProgramiv2
                 sqlite_datareader.Open();
                 // sum(1) counts the student rows in each class. Ordering by sinif_id keeps the
                 // three grids in the same class order.
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from ogrenciler where dagitim_id = @dagitim_id"
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from salonogrenciler where dagitim_id = @dagitim_id"
                     + " group by sinif_id order by sinif_id", sqlite_datareader))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_id", dgDagitimlar.SelectedRows[0].Cells[0].Value.ToString());
@@ -342,8 +334,8 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
             {
                 sqlite_datareader.Open();
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from ogrenciler where dagitim_id = @dagitim_id"
-                    + " and ogrenci_no not in ("+yerlesmeyen+")  group by sinif_id order by sinif_id", sqlite_datareader))
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from salonogrenciler where dagitim_id = @dagitim_id"
+                    + yerlesmeyen + " group by sinif_id order by sinif_id", sqlite_datareader))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_id", dgDagitimlar.SelectedRows[0].Cells[0].Value.ToString());
                     using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
@@ -400,10 +392,10 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
                 {
                     sqlite_datareader.Open();
-                    // With the LEFT JOIN, a hall that has no seated students returns a null
-                    // sc.salon_id. Rows with an empty hall name are skipped.
+                    // The halls of the distribution are those its seats name. Rows with an empty hall
+                    // name are skipped.
                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT sc.salon_id AS salonid,s.salon_adi AS salon_adi " +
-                        " FROM salonlar s LEFT JOIN salonogrenciler sc ON sc.dagitim_id = s.dagitim_id AND sc.salon_id = s.salon_id WHERE s.dagitim_id = @dagitim_id" +
+                        " FROM salonlar s INNER JOIN salonogrenciler sc ON sc.salon_id = s.id WHERE sc.dagitim_id = @dagitim_id" +
                         " GROUP BY sc.salon_id,s.salon_adi ORDER BY salon_adi", sqlite_datareader))
                     {
                         sqlite_cmd.Parameters.AddWithValue("@dagitim_id", txtDagitimId.Text);
@@ -437,7 +429,7 @@ namespace SinavDagitimProgramiv2
                 sqlite_datareader.Open();
                 // The hall capacity decides how many seat rows are listed. An unknown hall leaves
                 // koltukSayisi at 0 and the grid empty.
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT kapasite FROM salonlar WHERE salon_id = @salon_id order by salon_adi", sqlite_datareader))
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT kapasite FROM salonlar WHERE id = @salon_id order by salon_adi", sqlite_datareader))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@salon_id", cbSalon.SelectedValue);
                     using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
@@ -465,8 +457,8 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
                 {
                     sqlite_datareader.Open();
-                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT sc.dagitim_id,s.ogrenci_adi,s.ogrenci_sinifi,sc.ogrenci_no,sc.salon_sira_no,sc.salon_id,s.ogrenci_grubu,s.sira_no"
-                        + " FROM salonogrenciler sc INNER JOIN ogrenciler s ON s.ogrenci_no = sc.ogrenci_no AND s.dagitim_id = sc.dagitim_id "
+                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT sc.dagitim_id,s.adi || ' ' || s.soyadi,sc.sinif_id,s.no,sc.ogrenci_no,sc.salon_id,sc.sinif_id,sc.rowid"
+                        + " FROM salonogrenciler sc INNER JOIN ogrenciler s ON s.id = sc.ogrenci_no "
                         + " WHERE sc.dagitim_id = @dagitim_id and sc.salon_id = @salon_id and sc.salon_sira_no = @salon_sira_no order by sc.salon_sira_no", sqlite_datareader))
                     {
                         sqlite_cmd.Parameters.AddWithValue("@dagitim_id", txtDagitimId.Text);
@@ -486,8 +478,8 @@ namespace SinavDagitimProgramiv2
                         }
                     }
                 }
-                // Column order: blank, seat, name, number and class, salon_sira_no, hall id,
-                // group, student sira_no. The swap handler reads these by index.
+                // Column order: blank, seat, name, number and class, student id, hall id, class,
+                // seat row. The swap handler reads these by index.
                 dgSiraDegistir.Rows.Add(new object[] { "", x, adi, siniff, ogrenciNo, sahsiSiraNo, sinifid, ogrGercekSiraNo });
             }
         }
@@ -504,8 +496,8 @@ namespace SinavDagitimProgramiv2
                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
                     {
 
-                        // Cells 3 to 7 of the student row are the number, hall id, seat, group and
-                        // sira_no. Hall id is "" for a student who is not seated.
+                        // Cells 3 to 7 of the student row are the number, hall id, seat, seat row and
+                        // class. Hall id is "" for a student who is not seated.
                         String ogrno0 = dgOgrenciler.SelectedRows[0].Cells[3].Value.ToString(); //hedef öğrenci no
                         String hedefSalonID = dgOgrenciler.SelectedRows[0].Cells[4].Value.ToString(); //hedef salon id
                         String hedefSiraNo = dgOgrenciler.SelectedRows[0].Cells[5].Value.ToString();
@@ -513,18 +505,17 @@ namespace SinavDagitimProgramiv2
                         String hedefSinifID = dgOgrenciler.SelectedRows[0].Cells[6].Value.ToString();
 
                         // Cell 4 is "" when the chosen seat is empty, and that case takes the
-                        // insert branch below.
+                        // move branch below.
                         String kaynakOgrNo = dgSiraDegistir.SelectedRows[0].Cells[4].Value.ToString(); //kaynak öğrenci no
                         String kaynakSalonID = dgSiraDegistir.SelectedRows[0].Cells[5].Value.ToString();//kaynak salon id
                         String kaynakSiraNo = dgSiraDegistir.SelectedRows[0].Cells[1].Value.ToString();
                         String kaynakSinifID = dgSiraDegistir.SelectedRows[0].Cells[6].Value.ToString();
                         String kaynakGercekSiraNo = dgSiraDegistir.SelectedRows[0].Cells[7].Value.ToString();
 
-                        // An unplaced student keeps the row written at distribution time with
-                        // salon_id 0, so that row is moved to the chosen hall and seat.
-                        if (hedefSalonID == "")
+                        // The student's row (for an unplaced student the one written at
+                        // distribution time with salon_id 0) is moved to the chosen free seat.
+                        if (kaynakOgrNo == "")
                         {
-                            // hedef öğrenci salona yerleşmemiş
 
                             sqlite_cmd.CommandText = "update salonogrenciler set salon_id = @salon_id, salon_sira_no = @sira_no "
                                 + " where dagitim_id = @dagitim_id and ogrenci_no = @ogrenci_no";
@@ -534,47 +525,23 @@ namespace SinavDagitimProgramiv2
                             sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", ogrno0);
                             sqlite_cmd.ExecuteNonQuery();
                         }
-                        else if (kaynakOgrNo == "")
-                        {
-                            // The insert and the update share the command and its parameters.
-                            // @hedef_no is added to the same collection before the second
-                            // statement runs.
-                            sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,sira_no,salon_sira_no)"
-                                                + " values ("
-                                                + "@dagitim_id,"
-                                                + "@ogrenci_no,"
-                                                + "@salon_id,"
-                                                + "@sira_no,"
-                                                + "@salon_sira_no"
-                                                + ")";
-                            sqlite_cmd.Parameters.AddWithValue("@dagitim_id", txtDagitimId.Text);
-                            sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", ogrno0);
-                            sqlite_cmd.Parameters.AddWithValue("@salon_id", kaynakSalonID);
-                            sqlite_cmd.Parameters.AddWithValue("@sira_no", kaynakSiraNo);
-                            sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", hedefGercekSiraNo);
-                            sqlite_cmd.ExecuteNonQuery();
-                            sqlite_cmd.CommandText = "update ogrenciler set sira_no = 1 where ogrenci_no = @hedef_no";
-                            sqlite_cmd.Parameters.AddWithValue("@hedef_no", hedefSinifID);
-                            sqlite_cmd.ExecuteNonQuery();
-
-
-                        }
                         else
                         {
                             //kaynak öğrenci salona hali hazırda yerleşmiş 
                             //kaynak ve hedef değiştirelim. Hedef = Kaynak , Kaynak = Hedef ( işlem boş/serbest koltuk sebebiyle yapılmayacak.)
-                            sqlite_cmd.CommandText = "update salonogrenciler set ogrenci_no = @ogrenci_no, salon_sira_no = @salon_sira_no "
-                                + " where ogrenci_no = @eski_no";
-                            // The two updates run in sequence on shared rows. Parameters are
-                            // cleared between them so the second statement gets its own values.
+                            sqlite_cmd.CommandText = "update salonogrenciler set ogrenci_no = @ogrenci_no, sinif_id = @salon_sira_no "
+                                + " where rowid = @eski_no";
+                            // The two seat rows exchange their students; each update names its row.
+                            // Parameters are cleared between them so the second statement gets its
+                            // own values.
                             sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", kaynakOgrNo);
                             sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", kaynakSinifID);
                             sqlite_cmd.Parameters.AddWithValue("@eski_no", hedefSinifID);
                             sqlite_cmd.ExecuteNonQuery();
 
                             sqlite_cmd.Parameters.Clear();
-                            sqlite_cmd.CommandText = "update salonogrenciler set ogrenci_no = @ogrenci_no, salon_sira_no = @salon_sira_no "
-                                + " where ogrenci_no = @eski_no";
+                            sqlite_cmd.CommandText = "update salonogrenciler set ogrenci_no = @ogrenci_no, sinif_id = @salon_sira_no "
+                                + " where rowid = @eski_no";
                             sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", ogrno0);
                             sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", hedefGercekSiraNo);
                             sqlite_cmd.Parameters.AddWithValue("@eski_no", kaynakGercekSiraNo);

@@ -25,11 +25,10 @@ namespace SinavDagitimProgramiv2
                     con.Open();
                     using (var cmd = new SQLiteCommand(con))
                     {
-                        // Every assignment row for this student is deleted. The statement has no
-                        // DagitimId filter, so rows in other distributions are removed too.
-                        cmd.CommandText = "Delete from Atamalar where OgrenciId= @OgrenciId";
-                        // Column 6 of the selected student row is taken as the student id. If no
-                        // row is selected, SelectedRows[0] throws before anything is deleted.
+                        // The student's seat row in this distribution is deleted.
+                        cmd.CommandText = "Delete from salonogrenciler where rowid= @OgrenciId";
+                        // Column 6 of the selected student row is the seat row. If no row is
+                        // selected, SelectedRows[0] throws before anything is deleted.
                         cmd.Parameters.AddWithValue("@OgrenciId", dgOgrenciler.SelectedRows[0].Cells[6].Value.ToString());
                         cmd.ExecuteNonQuery();
                     }
@@ -61,7 +60,7 @@ namespace SinavDagitimProgramiv2
                 con.Open();
                 using (var cmd = new SQLiteCommand(con))
                 {
-                    cmd.CommandText = "Update Dagitimlar Set DagitimAdi =@DagitimAdi, Tarih = @Tarih Where Id = @Id";
+                    cmd.CommandText = "Update dagitimlar Set dagitim_adi =@DagitimAdi, dagitim_tarihi = @Tarih Where dagitim_id = @Id";
                     cmd.Parameters.AddWithValue("@Id", txtDagitimId.Text);
                     cmd.Parameters.AddWithValue("@DagitimAdi", txtDagitimAdi.Text);
                     // The date is stored as text in dd.MM.yyyy form, and the printed pages use the
@@ -144,11 +143,12 @@ namespace SinavDagitimProgramiv2
                     con.Open();
                     using (var cmd = new SQLiteCommand(con))
                     {
-                        // Every assignment row of the selected hall gets the same invigilator
-                        // name. The teacher list is then reloaded so it reflects the new
-                        // assignment.
-                        cmd.CommandText = "Update Atamalar Set GozetmenAdi=@GozetmenAdi Where SalonId=@SalonId";
+                        // Every seat row of the selected hall in this distribution gets the same
+                        // invigilator name. The teacher list is then reloaded so it reflects the
+                        // new assignment.
+                        cmd.CommandText = "Update salonogrenciler Set gozetmen=@GozetmenAdi Where salon_id=@SalonId and dagitim_id=@DagitimId";
                         cmd.Parameters.AddWithValue("@SalonId", dgGozetmenSalonlar.SelectedRows[0].Cells[0].Value);
+                        cmd.Parameters.AddWithValue("@DagitimId", txtDagitimId.Text);
                         cmd.Parameters.AddWithValue("@GozetmenAdi", dgGozetmenOgretmenler.SelectedRows[0].Cells[0].Value.ToString());
                         cmd.ExecuteNonQuery();
                     }
@@ -172,8 +172,8 @@ namespace SinavDagitimProgramiv2
                     con.Open();
                     using (var cmd = new SQLiteCommand(con))
                     {
-                        cmd.CommandText = "Update Atamalar Set GozetmenAdi=@GozetmenAdi";
-                        // Clearing writes the value 0 rather than NULL into every row of Atamalar.
+                        cmd.CommandText = "Update salonogrenciler Set gozetmen=@GozetmenAdi";
+                        // Clearing writes the value 0 rather than NULL into every seat row.
                         // Any code that checks whether a hall has an invigilator has to treat 0 as
                         // "none".
                         cmd.Parameters.AddWithValue("@GozetmenAdi", 0);
@@ -224,8 +224,9 @@ namespace SinavDagitimProgramiv2
                             con.Open();
                             using (var cmd = new SQLiteCommand(con))
                             {
-                                cmd.CommandText = "Update Atamalar Set GozetmenAdi=@GozetmenAdi Where SalonId=@SalonId";
+                                cmd.CommandText = "Update salonogrenciler Set gozetmen=@GozetmenAdi Where salon_id=@SalonId and dagitim_id=@DagitimId";
                                 cmd.Parameters.AddWithValue("@SalonId", salonidgec[dongu]);
+                                cmd.Parameters.AddWithValue("@DagitimId", txtDagitimId.Text);
                                 cmd.Parameters.AddWithValue("@GozetmenAdi", dtr.Cells[0].Value.ToString());
                                 cmd.ExecuteNonQuery();
                             }
@@ -258,16 +259,15 @@ namespace SinavDagitimProgramiv2
                         using (var con = new SQLiteConnection(anasayfa.cs))
                         {
                             con.Open();
-                            using (SQLiteCommand cmd = new SQLiteCommand(@"select Sinav.Ad as 'Sınav Adı',
-Atamalar.GozetmenAdi as 'Gözetmen Adı',Atamalar.GozetmenSira as 'Gözetmen Sıra',Sinif.Ad as 'Sınıf Adı',Atamalar.SalonAdi as 'Salon Adı',Atamalar.SalonSira as 'Sıra No', Sinif.SinavId as Sinav,Atamalar.OgrenciId as Kimlik from Atamalar
-inner join Ogrenciler on Ogrenciler.Id = Atamalar.OgrenciId
-inner join Sinif on Sinif.Id = Ogrenciler.SinifId
-inner join Sinav on Sinav.Id = Sinif.SinavId
-Where Atamalar.DagitimId = @DagitimId and Sınıf.Ad = @SinifAdi and Salon = @Salon order by Salon asc, Sıra asc", con))
+                            using (SQLiteCommand cmd = new SQLiteCommand(@"select Sinav.dersadi as 'Sınav Adı',
+Atamalar.gozetmen as 'Gözetmen Adı',Atamalar.gozetmen as 'Gözetmen Sıra',Atamalar.sinif_id as 'Sınıf Adı',Salon.salon_adi as 'Salon Adı',Atamalar.salon_sira_no as 'Sıra No', Ogrenciler.sinav as Sinav,Atamalar.ogrenci_no as Kimlik from salonogrenciler Atamalar
+inner join ogrenciler Ogrenciler on Ogrenciler.id = Atamalar.ogrenci_no
+inner join salonlar Salon on Salon.id = Atamalar.salon_id
+inner join dersler Sinav on Sinav.id = Ogrenciler.sinav
+Where Atamalar.dagitim_id = @DagitimId and Atamalar.sinif_id = @SinifAdi order by Salon.salon_adi asc, Atamalar.salon_sira_no asc", con))
                             {
                                 cmd.Parameters.AddWithValue("@DagitimId", txtDagitimId.Text);
                                 cmd.Parameters.AddWithValue("@SinifAdi", dtr.Cells[1].Value.ToString());
-                                cmd.Parameters.AddWithValue("@Salon", dtr.Cells[2].Value.ToString());
 
                                 // Every ticked class/hall row starts on its own page, with one
                                 // table of three columns. LockedWidth makes TotalWidth 550 the
@@ -365,7 +365,7 @@ Where Atamalar.DagitimId = @DagitimId and Sınıf.Ad = @SinifAdi and Salon = @Sa
             using (var con = new SQLiteConnection(anasayfa.cs))
             {
                 con.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand("select SinavId from Dagitimlar where Id = @Id group by SinavId order by Atamalar.SalonSira", con))
+                using (SQLiteCommand cmd = new SQLiteCommand("select ogrenciler.sinav from salonogrenciler inner join ogrenciler on ogrenciler.id = salonogrenciler.ogrenci_no where dagitim_id = @Id group by ogrenciler.sinav order by min(salon_sira_no)", con))
                 {
                     cmd.Parameters.AddWithValue("@Id", txtDagitimId.Text);
 
@@ -425,14 +425,14 @@ Where Atamalar.DagitimId = @DagitimId and Sınıf.Ad = @SinifAdi and Salon = @Sa
                         using (var con = new SQLiteConnection(anasayfa.cs))
                         {
                             con.Open();
-                            using (SQLiteCommand cmd = new SQLiteCommand(@"SELECT Sinav.Ad as Sinav,Ogrenciler.Ad || ' ' || Ogrenciler.Soyad as Isim,
-Ogrenciler.No as No,Sinif.Ad as Sinif,Atamalar.GozetmenAdi || ' ' ||  Atamalar.GozetmenSira as Gorevli
-,Atamalar.SalonAdi,Atamalar.SalonSira,Dagitimlar.Tarih,Sinav.Id FROM Atamalar 
-Inner join Ogrenciler on Ogrenciler.ID = Atamalar.OgrenciId 
-Inner join Sinif on Sinif.Id = Ogrenciler.SinifId  
-Inner join Sinav on Sinav.Id = Sinif.SinavId 
-inner join Dagitimlar ON Dagitimlar.Id = Atamalar.DagitimId
-                                WHERE Atamalar.DagitimId = @DagitimId and Atamalar.SalonAdi = @SalonAdi order by Atamalar.SalonAdi asc, SalonSira asc", con))
+                            using (SQLiteCommand cmd = new SQLiteCommand(@"SELECT Sinav.dersadi as Sinav,Ogrenciler.adi || ' ' || Ogrenciler.soyadi as Isim,
+Ogrenciler.no as No,Atamalar.sinif_id as Sinif,Atamalar.gozetmen as Gorevli
+,Salon.salon_adi,Atamalar.salon_sira_no,Dagitimlar.dagitim_tarihi,Sinav.id FROM salonogrenciler Atamalar 
+Inner join ogrenciler Ogrenciler on Ogrenciler.id = Atamalar.ogrenci_no 
+Inner join salonlar Salon on Salon.id = Atamalar.salon_id  
+Inner join dersler Sinav on Sinav.id = Ogrenciler.sinav 
+inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
+                                WHERE Atamalar.dagitim_id = @DagitimId and Atamalar.salon_id = @SalonAdi order by Salon.salon_adi asc, Atamalar.salon_sira_no asc", con))
                             {
                                 cmd.Parameters.AddWithValue("@DagitimId", txtDagitimId.Text);
                                 cmd.Parameters.AddWithValue("@SalonAdi", dtr.Cells[0].Value.ToString());

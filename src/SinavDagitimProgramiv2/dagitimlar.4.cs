@@ -19,7 +19,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
                 baglanti.Open();
-                string sorgu = "select ogrenciler.adi,ogrenciler.soyadi,ogrenciler.no,siniflar.siniflar,ogrenciyeri.sirano,ogrenciyeri.salonid,siniflar.unvan,truelar.turler,derslistesi.ad,ogrenciler.fotopath from ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenciid=ogrenciler.id LEFT JOIN siniflar ON siniflar.id=ogrenciler.sinif LEFT JOIN truelar ON truelar.id=siniflar.turid inner join derslistesi on truelar.id=derslistesi.kimlik where ogrenciyeri.dagitimid=@dagitimid and ogrenciyeri.salonid=@salonid and ogrenciyeri.sirano=@sirano";
+                string sorgu = "select ogrenciler.adi,ogrenciler.soyadi,ogrenciler.no,ogrenciyeri.sinif_id,ogrenciyeri.salon_sira_no,ogrenciyeri.salon_id,ogrenciler.sube,ogrenciler.cinsiyet,ogrenciler.sinav,ogrenciler.sinav from salonogrenciler ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenci_no=ogrenciler.id where ogrenciyeri.dagitim_id=@dagitimid and ogrenciyeri.salon_id=@salonid and ogrenciyeri.salon_sira_no=@sirano";
                 using (SQLiteCommand cmd = new SQLiteCommand(sorgu, baglanti))
                 {
                     cmd.Parameters.AddWithValue("@dagitimid", dagitimid);
@@ -33,7 +33,7 @@ namespace SinavDagitimProgramiv2
                         String[] oturan = { "", "", "","" };
                         if (dr.Read())
                         {
-                            // dr[9] is passed to sinavbilgi, and its first two parts form slot 2.
+                            // dr[9], the exam id, is passed to sinavbilgi, and its first two parts form slot 2.
                             String[] sinavbilg = sinavbilgi(dr[9].ToString());
                             oturan[0] = dr[2].ToString();
                             int l = oturan[0].Length;
@@ -113,7 +113,7 @@ namespace SinavDagitimProgramiv2
 
                                     // Seats are numbered row by row across every group, so
                                     // oturanno keeps counting across the column groups of one row
-                                    // and across rows. It must match ogrenciyeri.sirano for the
+                                    // and across rows. It must match salon_sira_no for the
                                     // seat to be found. For example, with 2 groups of 3 desks, the
                                     // second row starts at seat 7.
                                     String[] oturanlar = oturanibul(txtDagitimId.Text, r.Cells[0].Value.ToString(), oturanno.ToString());
@@ -204,7 +204,7 @@ namespace SinavDagitimProgramiv2
                         using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
                         {
                             baglanti.Open();
-                            string sorgu = "select derslistesi.ad, lisetruelar.turler, ogrenciler.no, ogrenciler.adi,ogrenciler.soyadi,siniflar.siniflar,siniflar.unvan from ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenciid=ogrenciler.id LEFT JOIN siniflar ON siniflar.id=ogrenciler.sinif inner join lisetruelar ON lisetruelar.id = siniflar.turid join derslistesi on lisetruelar.id = derslistesi.kimlik where ogrenciyeri.dagitimid = @dagitimid and ogrenciyeri.salonid = @salonid ORDER BY ogrenciler.no,lisetruelar.turler,siniflar.siniflar,siniflar.unvan,ogrenciler.soyadi";
+                            string sorgu = "select ogrenciler.sinav, ogrenciyeri.sinif_id, ogrenciler.no, ogrenciler.adi,ogrenciler.soyadi,ogrenciyeri.salon_sira_no,ogrenciler.sinav from salonogrenciler ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenci_no=ogrenciler.id where ogrenciyeri.dagitim_id = @dagitimid and ogrenciyeri.salon_id = @salonid ORDER BY ogrenciler.no,ogrenciyeri.sinif_id,ogrenciler.soyadi";
                             using (SQLiteCommand cmd = new SQLiteCommand(sorgu, baglanti))
                             {
                                 cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
@@ -274,7 +274,7 @@ namespace SinavDagitimProgramiv2
                                     // This lists the classes with no student seated in this room
                                     // for this distribution. Their names are written under the
                                     // attendance rows.
-                                    string query2 = "select siniflar.siniflar,siniflar.unvan from siniflar where id not in (select ogrenciler.sinif from ogrenciler inner join ogrenciyeri on ogrenciyeri.ogrenciid = ogrenciler.id where ogrenciyeri.dagitimid = @dagitimid and ogrenciyeri.salonid=@salonid)";
+                                    string query2 = "select siniflar.sinif,siniflar.sube from siniflar where sinif || '/' || sube not in (select ogrenciyeri.sinif_id from salonogrenciler ogrenciyeri where ogrenciyeri.dagitim_id = @dagitimid and ogrenciyeri.salon_id=@salonid)";
                                     
                                     using (SQLiteCommand cmd2 = new SQLiteCommand(query2, baglanti))
                                     {
@@ -370,13 +370,12 @@ namespace SinavDagitimProgramiv2
                         {
                             baglanti.Open();
                             // Rows come out in student number order, so the running number in the
-                            // first column follows student numbers.
-                            string sorgu = "select ogrenciler.sinif,ogrenciler.adi,ogrenciler.soyadi,ogrenciler.no,ogrenciyeri.salonid from ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenciid=ogrenciler.id where ogrenciyeri.dagitimid=@dagitimid and ogrenciler.sinavid=@sinavid and ogrenciler.sinif=@sinif ORDER BY ogrenciler.no";
+                            // first column follows student numbers. The class is column 1 of the row.
+                            string sorgu = "select ogrenciler.sinif,ogrenciler.adi,ogrenciler.adi || ' ' || ogrenciler.soyadi,ogrenciler.no,salonlar.salon_adi,ogrenciyeri.salon_sira_no from salonogrenciler ogrenciyeri LEFT JOIN ogrenciler on ogrenciyeri.ogrenci_no=ogrenciler.id LEFT JOIN salonlar on salonlar.id=ogrenciyeri.salon_id where ogrenciyeri.dagitim_id=@dagitimid and ogrenciyeri.sinif_id=@sinavid ORDER BY ogrenciler.no";
                             using (SQLiteCommand cmd = new SQLiteCommand(sorgu, baglanti))
                             {
                                 cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                                 cmd.Parameters.AddWithValue("@sinavid", r.Cells[1].Value.ToString());
-                                cmd.Parameters.AddWithValue("@sinif", r.Cells[2].Value.ToString());
                                 doc.NewPage();
                                 PdfPTable table = new PdfPTable(5);
 

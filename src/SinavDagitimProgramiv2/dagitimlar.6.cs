@@ -53,7 +53,7 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand("select ad, soyad, dagbilgileri.sinifad, sinifsube, sinavad, dagbilgileri.salon, dagbilgileri.sinavid, tarih, baslangic, sure, sira from dagbilgileri,ogrenciler,siniflar where dagbilgileri.dagitimid = @dagitimid and dagbilgileri.salon = @salon and dagbilgileri.ogrid=ogrenciler.ogrid and dagbilgileri.sinifad = siniflar.sinifad and dagbilgileri.sinifid = siniflar.sinifid and dagbilgileri.dagitimid=siniflar.dagitimid order by dagbilgileri.sinifad,ogrenciler.soyad,ogrenciler.ad", baglan))
+                    using (SQLiteCommand cmd = new SQLiteCommand("select adi, soyadi, dagbilgileri.sinif_id, sube, sinav, dagbilgileri.salon_sira_no, ogrenciler.sinav from salonogrenciler dagbilgileri,ogrenciler where dagbilgileri.dagitim_id = @dagitimid and dagbilgileri.salon_id = @salon and dagbilgileri.ogrenci_no=ogrenciler.id order by dagbilgileri.sinif_id,ogrenciler.soyadi,ogrenciler.adi", baglan))
                     {
                         cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                         cmd.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
@@ -109,7 +109,7 @@ namespace SinavDagitimProgramiv2
                         using (SQLiteConnection yz = new SQLiteConnection(anasayfa.cs))
                         {
                             yz.Open();
-                            using (SQLiteCommand yzc = new SQLiteCommand("select distinct dagbilgileri.sinavid, dagbilgileri.sinifad from dagitimlar,dagbilgileri where dagitimlar.dagId=@dagitimid and dagbilgileri.salon=@salon and dagitimlar.dagId = dagbilgileri.dagitimid", baglan))
+                            using (SQLiteCommand yzc = new SQLiteCommand("select distinct ogrenciler.sinav, dagbilgileri.sinif_id from dagitimlar,salonogrenciler dagbilgileri,ogrenciler where dagitimlar.dagitim_id=@dagitimid and dagbilgileri.salon_id=@salon and dagitimlar.dagitim_id = dagbilgileri.dagitim_id and ogrenciler.id = dagbilgileri.ogrenci_no", baglan))
                             {
                                 yzc.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                                 yzc.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
@@ -216,7 +216,7 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand("select sinavad,sinifad,sinifsube,dagbilgileri.salon,ad,soyad,resimad,sira,dagbilgileri.sinavid,tarih,baslangic,sure from dagbilgileri, ogrenciler, siniflar, sinavlar  where dagbilgileri.dagitimid=@dagitimid and dagbilgileri.salon = @salon and dagbilgileri.ogrid=ogrenciler.ogrid and dagbilgileri.sinifid = siniflar.sinifid and dagbilgileri.sinifad = siniflar.sinifad and dagbilgileri.dagitimid = siniflar.dagitimid and dagbilgileri.sinavid = sinavlar.sinavid order by dagbilgileri.sinifad,ogrenciler.soyad,ogrenciler.ad", baglan))
+                    using (SQLiteCommand cmd = new SQLiteCommand("select sinavlar.dersadi,sinif_id,sube,dagbilgileri.salon_id,adi,soyadi,no,salon_sira_no,ogrenciler.sinav from salonogrenciler dagbilgileri, ogrenciler, dersler sinavlar  where dagbilgileri.dagitim_id=@dagitimid and dagbilgileri.salon_id = @salon and dagbilgileri.ogrenci_no=ogrenciler.id and ogrenciler.sinav = sinavlar.id order by dagbilgileri.sinif_id,ogrenciler.soyadi,ogrenciler.adi", baglan))
                     {//sınav sıra raporı
                         cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                         cmd.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
@@ -326,7 +326,7 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand("select ogretmen from gozetmenler where dagitimid = @dagitimid and salon = @salon", baglan))
+                    using (SQLiteCommand cmd = new SQLiteCommand("select gozetmen from salonogrenciler where dagitim_id = @dagitimid and salon_id = @salon and gozetmen not in ('', '0')", baglan))
                     {
                         cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                         cmd.Parameters.AddWithValue("@salon", dgr.Cells[0].Value.ToString());

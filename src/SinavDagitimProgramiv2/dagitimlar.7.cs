@@ -84,9 +84,9 @@ namespace SinavDagitimProgramiv2
                 con.Open();
                 using (SQLiteCommand cmd = new SQLiteCommand(con))
                 {
-                    // There is no WHERE clause, so the font size is written to every exam row and
-                    // kept in anasayfa.fontsize for printing.
-                    cmd.CommandText = "update sinav set fontsize=@a";
+                    // The font size is written to the settings row and kept in anasayfa.fontsize for
+                    // printing.
+                    cmd.CommandText = "update tbl_tanimlamalar set fontsize=@a";
                     cmd.Parameters.AddWithValue("a", numFontSize.Value);
                     cmd.ExecuteNonQuery();
                     anasayfa.fontsize = (int)numFontSize.Value;
@@ -319,9 +319,9 @@ namespace SinavDagitimProgramiv2
 
         private void chkYerlesmeyen_CheckedChanged(object sender, EventArgs e)
         {
-            // This text is added to the student query so that only unplaced students (yerlesti=0)
+            // This text is added to the seat queries so that only unplaced students (salon_id=0)
             // are listed; it is empty when the box is off.
-            yerlesmeyen = chkYerlesmeyen.Checked ? " AND ogrenciler.yerlesti=0 " : "";
+            yerlesmeyen = chkYerlesmeyen.Checked ? " AND salonogrenciler.salon_id=0 " : "";
             dagitimlistelesinifguncelle();
             dagitimSinifListele();
             pnlDegistir.Visible = false;

@@ -118,9 +118,10 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection con = new SQLiteConnection(anasayfa.cs))
             {
                 con.Open();
-                // A student who is not seated has hall 0, shown as an empty hall and seat.
+                // Columns: school no, name, class, student id, hall, seat, seat row, class. A
+                // student who is not seated has hall 0, shown as an empty hall and seat.
                 using (SQLiteCommand cmd = new SQLiteCommand("select ogrenciler.no,ogrenciler.adi || ' ' || ogrenciler.soyadi,salonogrenciler.sinif_id,salonogrenciler.ogrenci_no,"
-                    + "nullif(salonogrenciler.salon_id,0),nullif(salonogrenciler.salon_sira_no,0),salonogrenciler.ogrenci_no,salonogrenciler.sinif_id"
+                    + "nullif(salonogrenciler.salon_id,0),nullif(salonogrenciler.salon_sira_no,0),salonogrenciler.rowid,salonogrenciler.sinif_id"
                     + " from salonogrenciler inner join ogrenciler on ogrenciler.id = salonogrenciler.ogrenci_no"
                     + " where salonogrenciler.dagitim_id = @dagitim_id and salonogrenciler.sinif_id = @sinif_id " + yerlesmeyen + " order by ogrenciler.no", con))
                 {

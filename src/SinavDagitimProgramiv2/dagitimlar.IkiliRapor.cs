@@ -43,7 +43,7 @@ namespace SinavDagitimProgramiv2
 
                             // Parameters are bound below rather than concatenated, so room and
                             // distribution ids cannot change the SQL text.
-                            using (SQLiteCommand cmdgözetmenler = new SQLiteCommand("select sinav.ders,sinav.dersaciklama,ogretmenler.adi+' '+ogretmenler.soyadi,ogretmenler.sTelefon,sinav.sinifad,ogretmenler.Id from dagınımlar inner join ogretmenler on dagınımlar.gozid=ogretmenler.Id INNER JOIN sinav on sinav.id=dagınımlar.sId WHERE dagınımlar.did=@did AND dagınımlar.salonid=@salonid order by sinav.sinifad,gozmenderssira.sgirissaat", con))
+                            using (SQLiteCommand cmdgözetmenler = new SQLiteCommand("select sinav.id,sinav.dersadi,ogretmenler.AdiSoyadi,ogretmenler.Id,sinav.sinif,count(*) from salonogrenciler dagınımlar inner join tbl_ogretmenler ogretmenler on dagınımlar.gozetmen=ogretmenler.AdiSoyadi INNER JOIN ogrenciler on ogrenciler.id=dagınımlar.ogrenci_no INNER JOIN dersler sinav on sinav.id=ogrenciler.sinav WHERE dagınımlar.dagitim_id=@did AND dagınımlar.salon_id=@salonid group by sinav.id order by sinav.sinif,min(dagınımlar.salon_sira_no)", con))
                             {
                                 cmdgözetmenler.Parameters.AddWithValue("@did", txtDagitimId.Text);
                                 cmdgözetmenler.Parameters.AddWithValue("@salonid", sınıflar.Cells[0].Value.ToString());
@@ -96,7 +96,7 @@ namespace SinavDagitimProgramiv2
                                     {
                                         // Each reader row adds exactly 7 cells, so rows stay
                                         // aligned with the header.
-                                        string[] gündüzbilgi = sinavbilgi(sr[6].ToString());
+                                        string[] gündüzbilgi = sinavbilgi(sr[0].ToString());
                                         //sayı
                                         gozmentablo.AddCell(cellgoster(sr[5].ToString(), "8"));
                                         //saat
@@ -115,14 +115,14 @@ namespace SinavDagitimProgramiv2
                                 }
 
 
-                                // Collects the sessions in this room whose gozınIsı flag is 0.
+                                // Collects the exams in this room whose seats have no invigilator.
                                 // They are shown as "(a - b / description)" entries joined by
                                 // commas.
                                 string sinavislenmedi = "";
                                 using (SQLiteConnection conders = new SQLiteConnection(anasayfa.cs))
                                 {
 
-                                    using (SQLiteCommand cmd = new SQLiteCommand("select ders,dersaciklama from sinav where id in (select sId from dagınımlar WHERE did=@did AND dagınımlar.salonid=@salonid AND gozınIsı=0)", con))
+                                    using (SQLiteCommand cmd = new SQLiteCommand("select id,dersadi from dersler where id in (select ogrenciler.sinav from salonogrenciler dagınımlar inner join ogrenciler on ogrenciler.id=dagınımlar.ogrenci_no WHERE dagitim_id=@did AND dagınımlar.salon_id=@salonid AND dagınımlar.gozetmen in ('', '0'))", con))
                                     {
                                         cmd.Parameters.AddWithValue("@did", txtDagitimId.Text);
                                         cmd.Parameters.AddWithValue("@salonid", sınıflar.Cells[0].Value.ToString());

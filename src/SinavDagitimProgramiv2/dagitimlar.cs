@@ -42,7 +42,7 @@ namespace SinavDagitimProgramiv2
                     using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
                     {
                         baglanti.Open();
-                        using (SQLiteCommand cmd = new SQLiteCommand("select ogr.ogrenciid,ogr.ogrencisinif,ogr.ogrencisube,ogr.ogrencicinsiyet,ogr.okul from ogrenci as ogr where ogrencisinif = @sinif and ogrencisube = @sube ", baglanti))
+                        using (SQLiteCommand cmd = new SQLiteCommand("select ogr.id,ogr.sinif,ogr.sube,ogr.cinsiyet,ogr.no,ogr.adi || ' ' || ogr.soyadi from ogrenciler as ogr where sinif = @sinif and sube = @sube ", baglanti))
                         {
                             cmd.Parameters.AddWithValue("@sinif", satir.Cells[0].Value.ToString());
                             cmd.Parameters.AddWithValue("@sube", satir.Cells[1].Value.ToString());
@@ -51,8 +51,8 @@ namespace SinavDagitimProgramiv2
                                 while (dr.Read())
                                 {
                                     string Cinsiyet;
-                                    Cinsiyet = dr[4].ToString() == "e" ? "Erkek" : "Kız";
-                                    dgOgrenciEkle.Rows.Add(new object[] { dr[0].ToString(), satir.Cells[2].Value, satir.Cells[2].FormattedValue.ToString(), dr[1].ToString() + "/" + dr[2].ToString(), dr[3].ToString(), Cinsiyet, dr[5].ToString() });
+                                    Cinsiyet = dr[3].ToString() == "Erkek" ? "Erkek" : "Kız";
+                                    dgOgrenciEkle.Rows.Add(new object[] { dr[0].ToString(), satir.Cells[2].Value, satir.Cells[2].FormattedValue.ToString(), dr[1].ToString() + "/" + dr[2].ToString(), dr[4].ToString(), dr[5].ToString(), Cinsiyet });
                                 }
                             }
                         }
@@ -88,7 +88,8 @@ namespace SinavDagitimProgramiv2
         }
 
         /// <summary>
-        /// An empty id means no student was chosen, so there is nothing to update.
+        /// Marks a student as seated. An empty id means no student was chosen, so there is nothing
+        /// to update.
         /// </summary>
         private void ogrencisifirla(string ogrenciid)
         {
@@ -99,7 +100,7 @@ namespace SinavDagitimProgramiv2
                     baglanti.Open();
                     using (SQLiteCommand cmd = new SQLiteCommand(baglanti))
                     {
-                        cmd.CommandText = "update ogrenci set ogrencidurum = 0 where ogrenciid = @ogrenciid";
+                        cmd.CommandText = "update ogrenciler set ogrencidurum = 1 where id = @ogrenciid";
                         cmd.Parameters.AddWithValue("@ogrenciid", ogrenciid);
                         cmd.ExecuteNonQuery();
                     }
@@ -108,8 +109,8 @@ namespace SinavDagitimProgramiv2
         }
 
         /// <summary>
-        /// Returns the id of the student already stored at this seat, or "" when the seat is still
-        /// empty.
+        /// Returns the exam (course) id of the student already stored at this seat, or "" when the
+        /// seat is still empty.
         /// </summary>
         private string dersidbul(int sira, int salonid, int dagitimid)
         {
@@ -117,7 +118,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
                 baglanti.Open();
-                using (SQLiteCommand cmdogrencibulsirasagsol = new SQLiteCommand("select ogrenciid,ogrencisinif,ogrencisube from ogrencidagitim where dagitimid = " + dagitimid.ToString() + " and salonid = " + salonid.ToString() + " and sira = " + sira.ToString() + "", baglanti))
+                using (SQLiteCommand cmdogrencibulsirasagsol = new SQLiteCommand("select sinav from ogrenciler where id = (select ogrenci_no from salonogrenciler where dagitim_id = " + dagitimid.ToString() + " and salon_id = " + salonid.ToString() + " and salon_sira_no = " + sira.ToString() + ")", baglanti))
                 {
                     using (SQLiteDataReader drbul = cmdogrencibulsirasagsol.ExecuteReader())
                     {
@@ -172,27 +173,27 @@ namespace SinavDagitimProgramiv2
                 }
             }
 
-            // Each enabled side adds a condition that excludes the student already placed in that
-            // neighbour seat of this distribution and room.
+            // Each enabled side adds a condition that excludes the exam of the student already placed
+            // in that neighbour seat of this distribution and room; an empty seat excludes nothing.
             string ogrencibulsira = "";
             if (sirasagsol > 0 && chkSagSol.Checked == true)
             {
-                ogrencibulsira = ogrencibulsira + " and ogrenciid <> " + dersidbul(sirasagsol, salonid, dagitimid) + "  ";
+                ogrencibulsira = ogrencibulsira + " and sinav <> '" + dersidbul(sirasagsol, salonid, dagitimid) + "'  ";
             }
 
             if (sirasolustarka > 0 && chkOnArka.Checked == true)
             {
-                ogrencibulsira = ogrencibulsira + " and ogrenciid <> " + dersidbul(sirasolustarka, salonid, dagitimid) + "  ";
+                ogrencibulsira = ogrencibulsira + " and sinav <> '" + dersidbul(sirasolustarka, salonid, dagitimid) + "'  ";
             }
 
             if (sirasolustsag > 0 && chkOnArkaSag.Checked == true)
             {
-                ogrencibulsira = ogrencibulsira + " and ogrenciid <> " + dersidbul(sirasolustsag, salonid, dagitimid) + "  ";
+                ogrencibulsira = ogrencibulsira + " and sinav <> '" + dersidbul(sirasolustsag, salonid, dagitimid) + "'  ";
             }
 
             if (sirasolustsol > 0 && chkOnArkaSol.Checked == true)
             {
-                ogrencibulsira = ogrencibulsira + " and ogrenciid <> " + dersidbul(sirasolustsol, salonid, dagitimid) + "  ";
+                ogrencibulsira = ogrencibulsira + " and sinav <> '" + dersidbul(sirasolustsol, salonid, dagitimid) + "'  ";
             }
 
             string cinsiyet = "";
@@ -223,9 +224,9 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
                 baglanti.Open();
-                // This is the first attempt. It takes the first row that matches the room value in
-                // sinav, a status of 0, the gender rule and the neighbour exclusions.
-                using (SQLiteCommand cmd = new SQLiteCommand("select ogrenciid,sinif,sube from ogrenci where ogrencisinav = '1' and sinav = " + salonid.ToString() + " " + ogrencibulsira + " and ogrencidurum = '0' " + cinsiyet + " limit 1", baglanti))
+                // This is the first attempt. It takes, in the random order of sira_no, the first
+                // chosen student not yet seated who fits the gender rule and the neighbour exclusions.
+                using (SQLiteCommand cmd = new SQLiteCommand("select id,sinif || '/' || sube,sube from ogrenciler where ogrencisinav = '1' " + ogrencibulsira + " and ogrencidurum = '0' " + cinsiyet + " order by sira_no limit 1", baglanti))
                 {
                     using (SQLiteDataReader dr = cmd.ExecuteReader())
                     {
@@ -236,11 +237,11 @@ namespace SinavDagitimProgramiv2
                         }
                     }
                 }
-                // If nothing matched, the second query drops the room, status and gender
-                // conditions and keeps only the exam flag and neighbour exclusions.
+                // If nothing matched, the second query drops the gender condition and keeps the
+                // exam flag, the status and the neighbour exclusions.
                 if (ogr[0] == "")
                 {
-                    using (SQLiteCommand cmd = new SQLiteCommand("select ogrenciid from ogrenci where ogrencisinav = '1' " + ogrencibulsira + "", baglanti))
+                    using (SQLiteCommand cmd = new SQLiteCommand("select id from ogrenciler where ogrencisinav = '1' and ogrencidurum = '0' " + ogrencibulsira + "", baglanti))
                     {
                         using (SQLiteDataReader dr = cmd.ExecuteReader())
                         {
@@ -258,7 +259,7 @@ namespace SinavDagitimProgramiv2
                     {
                         if (chkSagSol.Checked == true)
                         {
-                            using (SQLiteCommand cmd = new SQLiteCommand("select count(sube) from (select sube from ogrenci where ogrencisinav = '1' group By sinif, sube)", baglanti))
+                            using (SQLiteCommand cmd = new SQLiteCommand("select count(sube) from (select sube from ogrenciler where ogrencisinav = '1' group By sinif, sube)", baglanti))
                             {
                                 using (SQLiteDataReader dr = cmd.ExecuteReader())
                                 {
@@ -280,7 +281,7 @@ namespace SinavDagitimProgramiv2
                         // The candidate from the loosened query is accepted only if it also passes
                         // the gender rule. Otherwise ogr stays empty and the seat is left
                         // unfilled.
-                        using (SQLiteCommand cmd = new SQLiteCommand("select ogrenciid,sinif,sube from ogrenci where ogrenciid = @ogrenciid and ogrencisinav = '1' " + cinsiyet + " ", baglanti))
+                        using (SQLiteCommand cmd = new SQLiteCommand("select id,sinif || '/' || sube,sube from ogrenciler where id = @ogrenciid and ogrencisinav = '1' " + cinsiyet + " ", baglanti))
                         {
                             cmd.Parameters.AddWithValue("@ogrenciid", ogrenciidbul);
                             using (SQLiteDataReader dr = cmd.ExecuteReader())
@@ -311,7 +312,7 @@ namespace SinavDagitimProgramiv2
                 baglanti.Open();
                 using (SQLiteCommand cmdekle = new SQLiteCommand(baglanti))
                 {
-                    cmdekle.CommandText = "insert into dagitim (dagitimad,sinavtarih) values (@parametre1,@parametre2) ";
+                    cmdekle.CommandText = "insert into dagitimlar (dagitim_adi,dagitim_tarihi) values (@parametre1,@parametre2) ";
                     cmdekle.Parameters.AddWithValue("@parametre1", txtDagitimAdiEkle.Text);
                     cmdekle.Parameters.AddWithValue("@parametre2", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     cmdekle.ExecuteNonQuery();
@@ -327,14 +328,17 @@ namespace SinavDagitimProgramiv2
                 Random rastgele = new Random();
                 using (SQLiteCommand cmdogrenci = new SQLiteCommand(baglantiogr))
                 {
+                    // Only the students listed now take part in this distribution.
+                    cmdogrenci.CommandText = "update ogrenciler set ogrencisinav = '0'";
+                    cmdogrenci.ExecuteNonQuery();
                     foreach (DataGridViewRow satir in dgOgrenciEkle.Rows)
                     {
                         // Random.Next's upper bound is exclusive, so each selected student gets a
-                        // value from 1000 to 9998 in sinav.
-                        cmdogrenci.CommandText = "update ogrenci set sinav = " + rastgele.Next(1000, 9999) + " ,ogrencisinav = '0' where ogrenciid = @ogrenciid and okul = @okul";
+                        // value from 1000 to 9998 in sira_no, the order students are picked in.
+                        cmdogrenci.CommandText = "update ogrenciler set sira_no = " + rastgele.Next(1000, 9999) + " ,sinav = @sinav ,ogrencisinav = '1' ,ogrencidurum = '0' where id = @ogrenciid";
                         cmdogrenci.Parameters.Clear();
-                        cmdogrenci.Parameters.AddWithValue("@ogrenciid", satir.Cells[1].Value.ToString());
-                        cmdogrenci.Parameters.AddWithValue("@okul", satir.Cells[0].Value.ToString());
+                        cmdogrenci.Parameters.AddWithValue("@sinav", satir.Cells[1].Value.ToString());
+                        cmdogrenci.Parameters.AddWithValue("@ogrenciid", satir.Cells[0].Value.ToString());
                         cmdogrenci.ExecuteNonQuery();
                     }
                 }
@@ -400,7 +404,7 @@ namespace SinavDagitimProgramiv2
                                         baglantiogrekle.Open();
                                         using (SQLiteCommand cmdogrekle = new SQLiteCommand(baglantiogrekle))
                                         {
-                                            cmdogrekle.CommandText = "insert into ogrencidagitim (dagitimid,ogrenciid,salonid,sinifid,sira) values (@parametre1,@parametre2,@parametre3,@parametre4,@parametre5) ";
+                                            cmdogrekle.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (@parametre1,@parametre2,@parametre3,@parametre4,@parametre5) ";
                                             cmdogrekle.Parameters.AddWithValue("@parametre1", dagitimid);
                                             cmdogrekle.Parameters.AddWithValue("@parametre2", ogrencibilgi[0]);
                                             cmdogrekle.Parameters.AddWithValue("@parametre3", satir.Cells[0].Value.ToString());
@@ -415,8 +419,7 @@ namespace SinavDagitimProgramiv2
                                             label8.Text = pgBar.Value.ToString() + " / " + pgBar.Maximum.ToString() + " adet öğrenci dağıtıldı";
                                         }
                                     }
-                                    // Setting ogrencidurum to 0 here happens after the insert for
-                                    // this seat.
+                                    // The student is marked seated after the insert for this seat.
                                     ogrencisifirla(ogrencibilgi[0]);
                                     // Once the bar is full, every listed student is counted, so
                                     // the current row of seats stops early.
@@ -434,13 +437,13 @@ namespace SinavDagitimProgramiv2
                 }
             }
 
-            // Students with status 0 are written with salonid 0 and sinifid 0, which marks them as
-            // not seated in this distribution. The count drives the final message.
+            // Chosen students still at status 0 are written with salon_id 0 and seat 0, which marks
+            // them as not seated in this distribution. The count drives the final message.
             int siradakiogrsayi = 0;
             using (SQLiteConnection cnstakmada = new SQLiteConnection(anasayfa.cs))
             {
                 cnstakmada.Open();
-                using (SQLiteCommand cmdsiradaki = new SQLiteCommand("select ogrenciid from ogrenci where ogrencidurum = '0' ", cnstakmada))
+                using (SQLiteCommand cmdsiradaki = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1' ", cnstakmada))
                 {
                     using (SQLiteDataReader drsiradaki = cmdsiradaki.ExecuteReader())
                     {
@@ -448,7 +451,7 @@ namespace SinavDagitimProgramiv2
                         {
                             using (SQLiteCommand cmdogrekle = new SQLiteCommand(cnstakmada))
                             {
-                                cmdogrekle.CommandText = "insert into ogrencidagitim (dagitimid,ogrenciid,salonid,sinifid,sira) values (@parametre1,@parametre2,@parametre3,@parametre4,@parametre5) ";
+                                cmdogrekle.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (@parametre1,@parametre2,@parametre3,@parametre4,@parametre5) ";
                                 cmdogrekle.Parameters.AddWithValue("@parametre1", dagitimid);
                                 cmdogrekle.Parameters.AddWithValue("@parametre2", drsiradaki[0]);
                                 cmdogrekle.Parameters.AddWithValue("@parametre3", 0);
@@ -472,7 +475,7 @@ namespace SinavDagitimProgramiv2
                     cnstakmada.Open();
                     using (SQLiteCommand cmddagitim = new SQLiteCommand(cnstakmada))
                     {
-                        cmddagitim.CommandText = "update ogrenci set ogrencidurum = 0,ogrencisinav = '0' where ogrenciid in (select ogrenciid from ogrencidagitim where salonid = 0) and ogrencidurum = '0' and ogrencisinav = '1'";
+                        cmddagitim.CommandText = "update ogrenciler set ogrencidurum = 0,ogrencisinav = '0' where id in (select ogrenci_no from salonogrenciler where salon_id = 0) and ogrencidurum = '0' and ogrencisinav = '1'";
                         cmddagitim.ExecuteNonQuery();
                     }
                 }

@@ -181,34 +181,23 @@ namespace SinavDagitimProgramiv2
                     {
                         // Each ticked box clears its tables as separate statements with no
                         // transaction. If one statement fails, the deletes before it stay done.
-                        // Rooms and plans both clear tbl_ogrenci_qr_kontrol.
                         if (chkOgrenciler.Checked)
                         {
-                            command.CommandText = "Delete from tbl_ogrenci_listesi";
+                            command.CommandText = "Delete from ogrenciler";
                             command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_ogrencisalon";
+                            command.CommandText = "Delete from salonogrenciler";
                             command.ExecuteNonQuery();
                         }
                         if (chkSalonlar.Checked)
                         {
-                            command.CommandText = "Delete from tbl_salonlar";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_ogrenci_qr_kontrol";
+                            command.CommandText = "Delete from salonlar";
                             command.ExecuteNonQuery();
                         }
                         if (chkDagitimlar.Checked)
                         {
-                            command.CommandText = "Delete from tbl_dagitim_sinifliste";
+                            command.CommandText = "Delete from dagitimlar";
                             command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_dagitim_salonlistesi";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_dagitim_salontaslist";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_dagitim_yoklama";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_dagitim_rozet";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_ogrenci_qr_kontrol";
+                            command.CommandText = "Delete from salonogrenciler";
                             command.ExecuteNonQuery();
                             // This is a relative path, resolved against the process working
                             // directory. Only files directly inside are removed, not subfolders.
@@ -222,21 +211,18 @@ namespace SinavDagitimProgramiv2
                         {
                             command.CommandText = "Delete from tbl_ogretmenler";
                             command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_tarih_saatler";
-                            command.ExecuteNonQuery();
                             // Only teacher deletion changes what this form shows, so only it
                             // refreshes the grid.
                             ogretmenListele();
                         }
                         if (chkDersler.Checked)
                         {
-                            command.CommandText = "Delete from tbl_sinavlar";
-                            command.ExecuteNonQuery();
-                            command.CommandText = "Delete from tbl_sorugruplari";
+                            command.CommandText = "Delete from dersler";
                             command.ExecuteNonQuery();
                         }
-                        // This runs on every confirmed click, even with no box ticked.
-                        command.CommandText = "Delete from tbl_salon_gozetmenleri";
+                        // This runs on every confirmed click, even with no box ticked: the halls'
+                        // invigilators are cleared.
+                        command.CommandText = "Update salonogrenciler Set gozetmen = ''";
                         command.ExecuteNonQuery();
                     }
                 }
