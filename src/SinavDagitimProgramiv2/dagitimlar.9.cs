@@ -50,7 +50,11 @@ namespace SinavDagitimProgramiv2
                     {
                         while (dr.Read())
                         {
-                            dgSalonEkle.Rows.Add(new object[] { dr[0].ToString(), false, dr[1].ToString(), dr[2].ToString(), dr[3].ToString(), dr[4].ToString(), dr[5].ToString(), 0 });
+                            // The row is filled before it joins the grid, so CellValueChanged
+                            // never sees a half-filled row.
+                            DataGridViewRow satir = new DataGridViewRow();
+                            satir.CreateCells(dgSalonEkle, dr[0].ToString(), false, dr[1].ToString(), dr[2].ToString(), dr[3].ToString(), dr[4].ToString(), dr[5].ToString(), 0);
+                            dgSalonEkle.Rows.Add(satir);
                         }
                     }
                 }

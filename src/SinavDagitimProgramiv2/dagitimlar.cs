@@ -206,18 +206,18 @@ namespace SinavDagitimProgramiv2
                 double sayy = Double.Parse(siraX.ToString());
                 double sonuc = Math.Ceiling(kontrol / sayy);
                 if (sonuc % 2 == 0)
-                    cinsiyet = " and ogrencicinsiyet = 'Erkek' ";
+                    cinsiyet = " and cinsiyet = 'Erkek' ";
                 else
-                    cinsiyet = " and ogrencicinsiyet = 'Kız' ";
+                    cinsiyet = " and cinsiyet = 'Kız' ";
             }
             // Mixed mode alternates by seat number, so even seats take 'Erkek' and odd seats take
             // 'Kız'.
             if (rbCinsiyetFarkli.Checked == true)
             {
                 if (sira % 2 == 0)
-                    cinsiyet = " and ogrencicinsiyet = 'Erkek' ";
+                    cinsiyet = " and cinsiyet = 'Erkek' ";
                 else
-                    cinsiyet = " and ogrencicinsiyet = 'Kız' ";
+                    cinsiyet = " and cinsiyet = 'Kız' ";
             }
 
             string ogrenciidbul = "";
