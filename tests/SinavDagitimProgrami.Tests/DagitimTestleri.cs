@@ -110,5 +110,81 @@ namespace SinavDagitimProgrami.Tests
                     y => Assert.Equal(Convert.ToInt32(y[0]) == 0 ? "Erkek" : "Kız", y[1]));
             }
         }
+    
+        /// <summary>Chooses a distribution in the list as a double-click does.</summary>
+        public static void DagitimSec(Program p, Form d, int satir = 0)
+        {
+            p.Cagir(d, "btnDagitimSec_Click");
+            p.Sec(Program.Tablo(d, "dgDagitimlar"), satir);
+            p.Cagir(d, "dgDagitimlar_CellDoubleClick");
+        }
+
+        [Fact]
+        public void SecilenDagitimSiniflariniOgrencileriniVeYerlesmeyenleriGosterir()
+        {
+            using (Program p = new Program())
+            {
+                Veri(p);
+                Form d = YeniDagitim(p, "Dönem Sonu Sınavı", false, null, 0, 1, 2);
+                int yerlesmeyen = Denetle(p, 20, true);
+                DagitimSec(p, d);
+                Assert.Equal("Dönem Sonu Sınavı", Program.Alan<TextBox>(d, "txtDagitimAdi").Text);
+                DataGridView siniflar = Program.Tablo(d, "dgSiniflar");
+                Assert.Equal(new[] { "10/A:5", "10/B:5", "9/A:5", "9/B:5" }, siniflar.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + ":" + r.Cells[1].Value).ToArray());
+                p.Sec(siniflar, 2);
+                p.Cagir(d, "dgSiniflar_CellClick");
+                DataGridView ogrenciler = Program.Tablo(d, "dgOgrenciler");
+                Assert.Equal(5, ogrenciler.Rows.Count);
+                var oturan = p.Sorgu("select no, salon_adi, salon_sira_no from salonogrenciler join ogrenciler on ogrenciler.id = ogrenci_no join salonlar on salonlar.id = salon_id where sinif_id = '9/A'").First();
+                DataGridViewRow satir = ogrenciler.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == oturan[0].ToString());
+                p.Sec(ogrenciler, satir.Index);
+                p.Cagir(d, "dgOgrenciler_CellClick");
+                Assert.Equal(oturan[1], Program.Alan<Label>(d, "lblSalonBilgi").Text);
+                Assert.Equal(oturan[2].ToString(), Program.Alan<Label>(d, "lblSiraBilgi").Text);
+                Assert.Equal(yerlesmeyen, Program.Alan<int>(d, "yerlesmeyenogrenci"));
+                Program.Alan<CheckBox>(d, "chkYerlesmeyen").Checked = true;
+                p.Bekle();
+                Assert.Equal(yerlesmeyen, siniflar.Rows.Cast<DataGridViewRow>().Sum(r => int.Parse(r.Cells[1].Value.ToString())));
+                p.Cagir(d, "btnRaporlar_Click");
+                Assert.Equal("Yerleşmemiş öğrenciler var. İşlemlere devam edilemez", p.SonMesaj);
+            }
+        }
+
+        [Fact]
+        public void KisaAdVeKapasiteyiAsanOgrenciSayisiReddedilir()
+        {
+            using (Program p = new Program())
+            {
+                Veri(p);
+                Form d = p.Menu("Dağıtımlar");
+                p.Cagir(d, "btnOgrenciEkle_Click");
+                DataGridView siniflar = Program.Tablo(d, "dgSinifEkle");
+                siniflar.Rows[2].Cells[2].Value = ((DataGridViewComboBoxCell)siniflar.Rows[2].Cells[2]).Items.Cast<SinavDagitimProgramiv2.dagitimlar.MyDersList>().First().id;
+                p.Cagir(d, "btnSinifTamam_Click");
+                Assert.Equal("3 adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", p.SonMesaj);
+                Assert.Equal(new[] { "9/A", "2", "Erkek" }, new[] { 3, 1, 6 }.Select(i => Program.Tablo(d, "dgOgrenciEkle").Rows[0].Cells[i].Value.ToString()).ToArray());
+                Program.Tablo(d, "dgSalonEkle").Rows[2].Cells[1].Value = true;
+                Assert.Equal("Toplam Kapasite : 4", Program.Alan<Label>(d, "lblToplamKapasite").Text);
+                Program.Yaz(d, "txtDagitimAdiEkle", "Test");
+                p.Cagir(d, "btnDagitimYap_Click");
+                Assert.Equal("Toplam Sınıf Mevcudu, Toplam Salon Kapasitesinden Fazla Olamaz. \n", p.SonMesaj);
+                Program.Tablo(d, "dgSalonEkle").Rows[0].Cells[1].Value = true;
+                p.Cagir(d, "btnDagitimYap_Click");
+                Assert.Equal("Dağıtım adı alanını lütfen açıklayıcı bir şekilde 5 karakterden fazla olacak şekilde girin. \n", p.SonMesaj);
+                Assert.Empty(p.Sorgu("select * from dagitimlar"));
+            }
+        }
+
+        [Fact]
+        public void SonrakiDagitimKendiOgrencileriniYenidenYerlestirir()
+        {
+            using (Program p = new Program())
+            {
+                Veri(p);
+                YeniDagitim(p, "Birinci Sınav", false, d => Program.Alan<CheckBox>(d, "chkHepsi").Checked = false, 0, 1, 2);
+                YeniDagitim(p, "İkinci Sınav", true, d => Program.Alan<CheckBox>(d, "chkHepsi").Checked = false, 0, 1, 2);
+                Assert.Equal(new object[] { 20L, 20L }, p.Sorgu("select count(*) from salonogrenciler where salon_id <> 0 group by dagitim_id").Select(r => r[0]).ToArray());
+            }
+        }
     }
 }

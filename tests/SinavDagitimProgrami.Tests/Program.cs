@@ -113,7 +113,7 @@ namespace SinavDagitimProgrami.Tests
             object sonuc;
             try
             {
-                sonuc = m.Invoke(nesne, parametreler.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : parametreler);
+                sonuc = m.Invoke(nesne, parametreler.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, null } : parametreler);
             }
             catch (TargetInvocationException e)
             {
