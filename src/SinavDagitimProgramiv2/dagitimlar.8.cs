@@ -11,6 +11,12 @@ namespace SinavDagitimProgramiv2
         {
             public int id { get; set; }
             public string name { get; set; }
+
+            // A grid combo cell under Mono takes the chosen item's text as its value: the id.
+            public override string ToString()
+            {
+                return id.ToString();
+            }
         }
     }
 }

@@ -71,6 +71,16 @@ namespace SinavDagitimProgramiv2
                 c.HeaderText = "Sınavı";
                 c.Name = "Column4";
                 dgSinifEkle.Columns.Add(c);
+                // Mono's combo cell keeps the chosen item's text (MyDersList gives its id) and shows
+                // its value, so the course name is shown for the id.
+                dgSinifEkle.CellFormatting += delegate (object s, DataGridViewCellFormattingEventArgs e)
+                {
+                    if (e.ColumnIndex != 2 || e.RowIndex < 0) return;
+                    foreach (MyDersList ders in (IList<MyDersList>)((DataGridViewComboBoxCell)dgSinifEkle.Rows[e.RowIndex].Cells[2]).DataSource)
+                    {
+                        if (ders.id.ToString() == Convert.ToString(e.Value)) e.Value = ders.name;
+                    }
+                };
             }
             dgSinifEkle.Rows.Clear();
             using (SQLiteConnection con = new SQLiteConnection(anasayfa.cs))
@@ -82,7 +92,7 @@ namespace SinavDagitimProgramiv2
                     {
                         while (dr.Read())
                         {
-                            int i = dgSinifEkle.Rows.Add(new object[] { dr[0].ToString(), dr[1].ToString(), false });
+                            int i = dgSinifEkle.Rows.Add(new object[] { dr[0].ToString(), dr[1].ToString(), "False" });
                             DataGridViewComboBoxCell c = (DataGridViewComboBoxCell)dgSinifEkle.Rows[i].Cells["Column4"];
                             c.DataSource = derslerigetir(dr[0].ToString());
                             c.DisplayMember = "name";
