@@ -33,7 +33,7 @@ namespace SinavDagitimProgrami.Tests
             foreach (DataGridViewRow r in siniflar.Rows)
                 if (r.Cells[1].Value.ToString() == "A")
                 {
-                    r.Cells[2].Value = ((DataGridViewComboBoxCell)r.Cells[2]).Items.Cast<SinavDagitimProgramiv2.dagitimlar.MyDersList>().First().id;
+                    r.Cells[2].Value = ((DataGridViewComboBoxCell)r.Cells[2]).Items.Cast<SinavDagitimProgramiv2.dagitimlar.MyDersList>().First().ToString();
                     p.Sec(siniflar, r.Index);
                     p.Cagir(d, "btnSecimiSinifaUygula_Click");
                 }
@@ -159,10 +159,10 @@ namespace SinavDagitimProgrami.Tests
                 Form d = p.Menu("Dağıtımlar");
                 p.Cagir(d, "btnOgrenciEkle_Click");
                 DataGridView siniflar = Program.Tablo(d, "dgSinifEkle");
-                siniflar.Rows[2].Cells[2].Value = ((DataGridViewComboBoxCell)siniflar.Rows[2].Cells[2]).Items.Cast<SinavDagitimProgramiv2.dagitimlar.MyDersList>().First().id;
+                siniflar.Rows[2].Cells[2].Value = ((DataGridViewComboBoxCell)siniflar.Rows[2].Cells[2]).Items.Cast<SinavDagitimProgramiv2.dagitimlar.MyDersList>().First().ToString();
                 p.Cagir(d, "btnSinifTamam_Click");
                 Assert.Equal("3 adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", p.SonMesaj);
-                Assert.Equal(new[] { "9/A", "2", "Erkek" }, new[] { 3, 1, 6 }.Select(i => Program.Tablo(d, "dgOgrenciEkle").Rows[0].Cells[i].Value.ToString()).ToArray());
+                Assert.Equal(new[] { "9/A", "2", "Fizik", "Erkek" }, new[] { 3, 1, 2, 6 }.Select(i => Program.Tablo(d, "dgOgrenciEkle").Rows[0].Cells[i].Value.ToString()).ToArray());
                 Program.Tablo(d, "dgSalonEkle").Rows[2].Cells[1].Value = true;
                 Assert.Equal("Toplam Kapasite : 4", Program.Alan<Label>(d, "lblToplamKapasite").Text);
                 Program.Yaz(d, "txtDagitimAdiEkle", "Test");
@@ -184,6 +184,139 @@ namespace SinavDagitimProgrami.Tests
                 YeniDagitim(p, "Birinci Sınav", false, d => Program.Alan<CheckBox>(d, "chkHepsi").Checked = false, 0, 1, 2);
                 YeniDagitim(p, "İkinci Sınav", true, d => Program.Alan<CheckBox>(d, "chkHepsi").Checked = false, 0, 1, 2);
                 Assert.Equal(new object[] { 20L, 20L }, p.Sorgu("select count(*) from salonogrenciler where salon_id <> 0 group by dagitim_id").Select(r => r[0]).ToArray());
+            }
+        }
+    
+        /// <summary>A distribution with unplaced students, chosen, with class 9/A listed.</summary>
+        static Form SecilmisDagitim(Program p)
+        {
+            Veri(p);
+            Form d = YeniDagitim(p, "Dönem Sonu Sınavı", false, null, 0, 1);
+            DagitimSec(p, d);
+            DataGridView siniflar = Program.Tablo(d, "dgSiniflar");
+            p.Sec(siniflar, 2);
+            p.Cagir(d, "dgSiniflar_CellClick");
+            return d;
+        }
+
+        [Fact]
+        public void DagitimAdiVeTarihiKaydedilirDagitimYerleriyleSilinir()
+        {
+            using (Program p = new Program())
+            {
+                Form d = SecilmisDagitim(p);
+                p.Calistir("insert into dagitimlar(dagitim_adi,dagitim_tarihi) values ('Başka Dağıtım','2026-12-01')");
+                p.Calistir("insert into salonogrenciler(dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (2,1,1,1,'9/A')");
+                Program.Yaz(d, "txtDagitimAdi", "Yıl Sonu Sınavı");
+                Program.Alan<DateTimePicker>(d, "dateTarih").Value = new DateTime(2027, 1, 15, 9, 30, 0);
+                p.Cagir(d, "btnKaydet_Click");
+                Assert.Equal(new object[] { "Yıl Sonu Sınavı", "15.01.2027" }, p.Sorgu("select dagitim_adi, dagitim_tarihi from dagitimlar where dagitim_id = 1").Single());
+                Assert.Contains(Program.Tablo(d, "dgDagitimlar").Rows.Cast<DataGridViewRow>(), r => r.Cells[1].Value.ToString() == "Yıl Sonu Sınavı");
+                p.Cagir(d, "button7_Click");
+                Assert.Equal("Dağıtım silinmiştir.", p.SonMesaj);
+                Assert.Equal(new object[] { 2L }, p.Sorgu("select dagitim_id from dagitimlar").Select(r => r[0]).ToArray());
+                Assert.Equal(new object[] { 2L }, p.Sorgu("select distinct dagitim_id from salonogrenciler").Select(r => r[0]).ToArray());
+            }
+        }
+
+        /// <summary>Opens the seat grid of a hall for the selected student and picks a seat.</summary>
+        static void KoltukSec(Program p, Form d, long salon, long koltuk)
+        {
+            if (!Program.Alan<Panel>(d, "pnlDegistir").Visible) p.Cagir(d, "btnDegistir_Click");
+            ComboBox salonlar = Program.Alan<ComboBox>(d, "cbSalon");
+            salonlar.SelectedValue = (int)salon;
+            p.Bekle();
+            p.Sec(Program.Tablo(d, "dgSiraDegistir"), (int)koltuk - 1);
+        }
+
+        static DataGridViewRow OgrenciSatiri(Program p, Form d, object id)
+        {
+            // The student's class is chosen first, as the lists are rebuilt after each change.
+            DataGridView siniflar = Program.Tablo(d, "dgSiniflar");
+            string sinif = p.Sorgu("select sinif_id from salonogrenciler where ogrenci_no = " + id).First()[0].ToString();
+            p.Sec(siniflar, siniflar.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == sinif).Index);
+            p.Cagir(d, "dgSiniflar_CellClick");
+            DataGridView ogrenciler = Program.Tablo(d, "dgOgrenciler");
+            DataGridViewRow satir = ogrenciler.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[3].Value.ToString() == id.ToString());
+            p.Sec(ogrenciler, satir.Index);
+            return satir;
+        }
+
+        [Fact]
+        public void OgrenciYerDegistirirBosKoltugaTasinirYerlesmeyenYerlesir()
+        {
+            using (Program p = new Program())
+            {
+                Form d = SecilmisDagitim(p);
+                var oturan = p.Sorgu("select ogrenci_no, salon_id, salon_sira_no from salonogrenciler where sinif_id = '9/A' and salon_id <> 0 order by ogrenci_no").ToList();
+                var diger = p.Sorgu("select ogrenci_no, salon_id, salon_sira_no, sinif_id from salonogrenciler where sinif_id <> '9/A' and salon_id <> 0").First();
+                // Swap with a seated student of another class.
+                OgrenciSatiri(p, d, oturan[0][0]);
+                KoltukSec(p, d, (long)diger[1], (long)diger[2]);
+                p.Cagir(d, "btnDegisimiOnayla_Click");
+                Assert.Equal(new object[] { diger[1], diger[2], "9/A" }, p.Sorgu("select salon_id, salon_sira_no, sinif_id from salonogrenciler where ogrenci_no = " + oturan[0][0]).Single());
+                Assert.Equal(new object[] { oturan[0][1], oturan[0][2], diger[3] }, p.Sorgu("select salon_id, salon_sira_no, sinif_id from salonogrenciler where ogrenci_no = " + diger[0]).Single());
+                // Move to a free seat, then seat an unplaced student in a free seat.
+                var bos = Enumerable.Range(1, 12).Select(i => (long)i).Where(i => !p.Sorgu("select 1 from salonogrenciler where salon_id = 1 and salon_sira_no = " + i).Any()).ToList();
+                OgrenciSatiri(p, d, oturan[1][0]);
+                KoltukSec(p, d, 1, bos[0]);
+                p.Cagir(d, "btnDegisimiOnayla_Click");
+                Assert.Equal(new object[] { 1L, bos[0] }, p.Sorgu("select salon_id, salon_sira_no from salonogrenciler where ogrenci_no = " + oturan[1][0]).Single());
+                int yerlesmeyen = Program.Alan<int>(d, "yerlesmeyenogrenci");
+                Program.Alan<CheckBox>(d, "chkYerlesmeyen").Checked = true;
+                p.Bekle();
+                DataGridView siniflar = Program.Tablo(d, "dgSiniflar");
+                p.Sec(siniflar, 0);
+                p.Cagir(d, "dgSiniflar_CellClick");
+                DataGridViewRow satir = Program.Tablo(d, "dgOgrenciler").Rows[0];
+                Assert.Equal("", satir.Cells[4].Value);
+                OgrenciSatiri(p, d, satir.Cells[3].Value);
+                KoltukSec(p, d, 1, bos[1]);
+                p.Cagir(d, "btnDegisimiOnayla_Click");
+                Assert.Equal(yerlesmeyen - 1, Program.Alan<int>(d, "yerlesmeyenogrenci"));
+                Assert.Equal(yerlesmeyen - 1, Denetle(p, 20, false));
+            }
+        }
+
+        [Fact]
+        public void OgrenciYalnizBuDagitimdanKaldirilir()
+        {
+            using (Program p = new Program())
+            {
+                Form d = SecilmisDagitim(p);
+                DataGridViewRow satir = Program.Tablo(d, "dgOgrenciler").Rows[0];
+                string ogrenci = satir.Cells[3].Value.ToString();
+                p.Calistir("insert into salonogrenciler(dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (7," + ogrenci + ",1,1,'9/A')");
+                OgrenciSatiri(p, d, ogrenci);
+                p.Cagir(d, "btnSil_Click");
+                Assert.Equal("Öğrenci başarı ile kaldırıldı", p.SonMesaj);
+                Assert.Equal(new object[] { 7L }, p.Sorgu("select dagitim_id from salonogrenciler where ogrenci_no = " + ogrenci).Select(r => r[0]).ToArray());
+                Assert.Contains(Program.Tablo(d, "dgSiniflar").Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == "9/A" && r.Cells[1].Value.ToString() == "4");
+            }
+        }
+
+        [Fact]
+        public void GozetmenAtanirRastgeleDagitilirTemizlenir()
+        {
+            using (Program p = new Program())
+            {
+                Form d = SecilmisDagitim(p);
+                p.Calistir("insert into salonogrenciler(dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (7,1,2,1,'9/A')");
+                p.Cagir(d, "btnGozetmen_Click");
+                DataGridView salonlar = Program.Tablo(d, "dgGozetmenSalonlar"), ogretmenler = Program.Tablo(d, "dgGozetmenOgretmenler");
+                Assert.Equal(new[] { "Salon A", "Salon B" }, salonlar.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToArray());
+                p.Sec(salonlar, 0);
+                p.Sec(ogretmenler, 1);
+                p.Cagir(d, "btnAtamaYap_Click");
+                Assert.Equal("Ayşe Kaya", salonlar.Rows[0].Cells[2].Value);
+                Assert.Equal(new object[] { "" }, p.Sorgu("select distinct gozetmen from salonogrenciler where dagitim_id = 7").Select(r => r[0]).ToArray());
+                p.Cagir(d, "btngozetmentemizle_Click");
+                Assert.All(salonlar.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.Cells[2].Value));
+                foreach (DataGridViewRow r in ogretmenler.Rows) r.Cells[1].Value = true;
+                p.Cagir(d, "btnRasgeleDagit_Click");
+                var atanan = salonlar.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()).ToList();
+                Assert.Equal(2, atanan.Distinct().Count());
+                Assert.All(atanan, a => Assert.Contains(a, new[] { "Ali Veli", "Ayşe Kaya", "Can Demir" }));
             }
         }
     }
