@@ -185,9 +185,9 @@ namespace SinavDagitimProgramiv2
             txtSalonAdi.Text = "";
             txtKapasite.Text = "0";
             // The defaults give 2 columns × 8 rows × 2 students = 32 seats.
-            numSiraOgr.Text = "2";
-            numSiraX.Text = "2";
-            numSiraY.Text = "8";
+            numSiraOgr.Value = 2;
+            numSiraX.Value = 2;
+            numSiraY.Value = 8;
         }
 
         private void btnKapat_Click(object sender, EventArgs e)

@@ -27,6 +27,8 @@ namespace SinavDagitimProgrami.Tests
         public readonly anasayfa Ana;
         public readonly List<string> Mesajlar = new List<string>();
         public readonly Queue<DialogResult> Cevaplar = new Queue<DialogResult>();
+        /// <summary>Files chosen in the next open-file dialogs, as a user types the name and presses Open.</summary>
+        public readonly Queue<string> Dosyalar = new Queue<string>();
         private readonly System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer();
 
         public Program(Action<string> ilkAcilistanOnce = null)
@@ -57,6 +59,12 @@ namespace SinavDagitimProgrami.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                if (f.GetType().Name == "DialogForm" && f.Visible && Dosyalar.Count > 0)
+                {
+                    object pencere = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    Alan<ComboBox>(pencere, "fileNameComboBox").Text = Dosyalar.Dequeue();
+                    Alan<Button>(pencere, "openSaveButton").PerformClick();
+                }
                 if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                 FieldInfo alan = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 lock (Mesajlar) Mesajlar.Add((string)alan.GetValue(f));
@@ -103,7 +111,11 @@ namespace SinavDagitimProgrami.Tests
 
         public static T Alan<T>(object nesne, string ad)
         {
-            return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(nesne);
+            for (Type t = nesne.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo alan = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (alan != null) return (T)alan.GetValue(nesne);
+            }
         }
 
         /// <summary>Calls a handler or method of a window as its control would.</summary>
