@@ -27,6 +27,12 @@ CREATE TABLE dagitimlar (dagitim_id INTEGER PRIMARY KEY AUTOINCREMENT, dagitim_a
 -- sinif_id the class, gozetmen the invigilator of the hall.
 CREATE TABLE salonogrenciler (dagitim_id INTEGER, ogrenci_no INTEGER, salon_id INTEGER, salon_sira_no INTEGER, sinif_id TEXT, gozetmen TEXT DEFAULT '');
 
+-- The province's invigilators (il gözetmen) of a distribution, their course order and the
+-- distribution's quota information, which "Dağıtımı kopyala" carries over; nothing fills them yet.
+CREATE TABLE ilgozetmen (ilgozetmenid INTEGER PRIMARY KEY AUTOINCREMENT, adi TEXT, soyadi TEXT, sinavid INTEGER);
+CREATE TABLE gozetmen (sinavid INTEGER, ilgozetmenid INTEGER, dersismi TEXT, sira INTEGER, ders INTEGER);
+CREATE TABLE bilgi (sinavid INTEGER, normalkontejyan TEXT, kayitdegisim TEXT);
+
 -- Students tied together (takma) for Sıkı Dağıtım; nothing fills them yet.
 CREATE TABLE takmalist (takmaid INTEGER);
 CREATE TABLE takmaogrenci (takmaid INTEGER, ogrenciid INTEGER);

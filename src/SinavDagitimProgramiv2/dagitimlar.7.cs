@@ -241,7 +241,7 @@ namespace SinavDagitimProgramiv2
                 int sinavid = 0;
                 // The source exam name is read first so the copy can be named after it; if no row
                 // matches, the copy is named with the suffix alone.
-                using (SQLiteCommand cmd = new SQLiteCommand("select sinavadi from sinav where sinavid=@sinavid LIMIT 1", con))
+                using (SQLiteCommand cmd = new SQLiteCommand("select dagitim_adi from dagitimlar where dagitim_id=@sinavid LIMIT 1", con))
                 {
                     cmd.Parameters.AddWithValue("@sinavid", txtDagitimId.Text);
                     string sinavadi = "";
@@ -250,7 +250,7 @@ namespace SinavDagitimProgramiv2
 
                     using (SQLiteCommand cmd2 = new SQLiteCommand(con))
                     {
-                        cmd2.CommandText = "insert into sinav(sinavadi,sluKayit) values (@x,@y)";
+                        cmd2.CommandText = "insert into dagitimlar(dagitim_adi,dagitim_tarihi) values (@x,@y)";
                         cmd2.Parameters.AddWithValue("x", sinavadi + "-SINAV KOPYALAMA");
                         cmd2.Parameters.AddWithValue("y", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                         cmd2.ExecuteNonQuery();

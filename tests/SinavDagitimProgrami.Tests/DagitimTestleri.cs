@@ -319,5 +319,19 @@ namespace SinavDagitimProgrami.Tests
                 Assert.All(atanan, a => Assert.Contains(a, new[] { "Ali Veli", "Ayşe Kaya", "Can Demir" }));
             }
         }
+    
+        [Fact]
+        public void DagitimKopyalanir()
+        {
+            using (Program p = new Program())
+            {
+                Form d = SecilmisDagitim(p);
+                p.Cagir(d, "btnDagitimKopyala_Click");
+                Assert.True(Program.Alan<Panel>(d, "pnlDagitimKopyala").Visible);
+                p.Cagir(d, "btnKopyalaOnay_Click");
+                Assert.StartsWith("Sınavın Tüm Bilgi ve Gözetmen Ders Sırası Kopyalandı", p.SonMesaj);
+                Assert.Equal("Dönem Sonu Sınavı-SINAV KOPYALAMA", Program.Tablo(d, "dgDagitimlar").Rows[0].Cells[1].Value);
+            }
+        }
     }
 }
