@@ -24,18 +24,13 @@ namespace SinavDagitimProgrami.Tests
         static Form Belgeler(Program p)
         {
             DagitimTestleri.Veri(p);
-            p.Calistir("update tbl_tanimlamalar set OKUL_ADI = 'Atatürk Lisesi', OGRETIM_YILI = '2026-2027', SINAV_ADI = 'Dönem Sınavları'");
-            anasayfa_okultanimi("Atatürk Lisesi", "2026-2027", "Dönem Sınavları");
+            // The report headers print the school definition Tanımlamalar keeps in anasayfa.okultanimi.
+            new[] { "Atatürk Lisesi", "2026-2027", "Dönem Sınavları" }.CopyTo(SinavDagitimProgramiv2.anasayfa.okultanimi, 0);
             Form d = DagitimTestleri.YeniDagitim(p, "Dönem Sonu Sınavı", false, f => Program.Alan<CheckBox>(f, "chkHepsi").Checked = false, 0, 1, 2);
             DagitimTestleri.DagitimSec(p, d);
             p.Cagir(d, "btnRaporlar_Click");
             Assert.True(Program.Alan<Panel>(d, "pnlRaporlar").Visible);
             return d;
-        }
-
-        static void anasayfa_okultanimi(params string[] tanim)
-        {
-            tanim.CopyTo(SinavDagitimProgramiv2.anasayfa.okultanimi, 0);
         }
 
         [Fact]
