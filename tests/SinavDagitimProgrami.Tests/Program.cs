@@ -51,7 +51,9 @@ namespace SinavDagitimProgrami.Tests
         static void Kopyala(string kaynak, string hedef)
         {
             Directory.CreateDirectory(hedef);
-            foreach (string dosya in Directory.GetFiles(kaynak)) File.Copy(dosya, Path.Combine(hedef, Path.GetFileName(dosya)));
+            // What a start of the program left in its folder (its database, the opener's record) is not a built file.
+            foreach (string dosya in Directory.GetFiles(kaynak).Where(d => !new[] { "SinavTakvimi.db", "acilanlar.log" }.Contains(Path.GetFileName(d))))
+                File.Copy(dosya, Path.Combine(hedef, Path.GetFileName(dosya)));
             foreach (string klasor in Directory.GetDirectories(kaynak)) Kopyala(klasor, Path.Combine(hedef, Path.GetFileName(klasor)));
         }
 
