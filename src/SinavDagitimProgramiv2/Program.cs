@@ -9,6 +9,7 @@ namespace SinavDagitimProgramiv2
         static void Main()
         {
             Application.EnableVisualStyles();
+            Application.ThreadException += (s, e) => { if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Environment.Exit(0); };
             Application.Run(new anasayfa());
         }
     }
