@@ -16,11 +16,15 @@ namespace SinavDagitimProgramiv2
         private void esitdagitimyap()
         {
             // The distribution runs on a worker thread, so the panel is locked until the method
-            // finishes, to keep a second run from starting meanwhile.
-            pnlDagitimEkle.Enabled = false;
-            btnDagitimYap.Text = "İŞLEM YAPILIYOR";
-            label8.Text = "DERSLİKLER OLUŞTURULUYOR ...";
-            pgBar.Maximum = dgOgrenciEkle.Rows.Count;
+            // finishes, to keep a second run from starting meanwhile. The controls themselves are
+            // changed on the form's own thread, through Invoke.
+            Invoke((MethodInvoker)delegate
+            {
+                pnlDagitimEkle.Enabled = false;
+                btnDagitimYap.Text = "İŞLEM YAPILIYOR";
+                label8.Text = "DERSLİKLER OLUŞTURULUYOR ...";
+                pgBar.Maximum = dgOgrenciEkle.Rows.Count;
+            });
             
             int s_id = 0;
             using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
@@ -32,9 +36,7 @@ namespace SinavDagitimProgramiv2
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_adi", txtDagitimAdiEkle.Text);
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_tarihi", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     sqlite_cmd.ExecuteNonQuery();
-                    // Int16.Parse throws OverflowException once the new row id exceeds 32767, and
-                    // that aborts the whole run before any hall is saved.
-                    s_id = Int16.Parse(sqlite_datareader.LastInsertRowId.ToString());
+                    s_id = Int32.Parse(sqlite_datareader.LastInsertRowId.ToString());
                 }
             }
             //salonları oluşturalım..!!
@@ -50,7 +52,7 @@ namespace SinavDagitimProgramiv2
                 }
                 // Column 7 is the per-hall seat counter for this run. It is reset for every row,
                 // selected or not, so earlier runs leave no counts behind.
-                dgrd1.Cells[7].Value = 0;
+                Invoke((MethodInvoker)delegate { dgrd1.Cells[7].Value = 0; });
             }
 
             using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
@@ -101,7 +103,7 @@ namespace SinavDagitimProgramiv2
                             // ogrencisec returns no one, that seat stays empty and the next pass
                             // offers the following seat.
                             doluluk++;
-                            dgrd1.Cells[7].Value = doluluk;
+                            Invoke((MethodInvoker)delegate { dgrd1.Cells[7].Value = doluluk; });
                             int sex = Int16.Parse(dgrd1.Cells[5].Value.ToString());
                             int salonsinif = Int16.Parse(dgrd1.Cells[6].Value.ToString());
                             // The hall's rows and seats per desk and the seat number are passed to
@@ -133,10 +135,13 @@ namespace SinavDagitimProgramiv2
 
                                         // The bar is capped at its Maximum, because setting Value
                                         // above Maximum throws.
-                                        if (pgBar.Maximum > pgBar.Value)
-                                            pgBar.Value = pgBar.Value + 1;
+                                        Invoke((MethodInvoker)delegate
+                                        {
+                                            if (pgBar.Maximum > pgBar.Value)
+                                                pgBar.Value = pgBar.Value + 1;
 
-                                        label8.Text = pgBar.Value.ToString() + " / " + pgBar.Maximum.ToString() + " - DÖNGÜ : ";
+                                            label8.Text = pgBar.Value.ToString() + " / " + pgBar.Maximum.ToString() + " - DÖNGÜ : ";
+                                        });
                                     }
                                 }
                                 // Only placed students reach this call, and it runs after their
@@ -209,15 +214,19 @@ namespace SinavDagitimProgramiv2
                     sqlite_datareader.Open();
                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
                     {
-                        sqlite_cmd.CommandText = "update dagitimlar set dagitim_durum = 1";
+                        sqlite_cmd.CommandText = "update dagitimlar set dagitim_durum = 1 where dagitim_id = @dagitim_id";
+                        sqlite_cmd.Parameters.AddWithValue("@dagitim_id", s_id);
                         sqlite_cmd.ExecuteNonQuery();
                     }
                 }
             }
             else { MessageBox.Show("Dağıtım Tamamlandı."); }
-            dagitimYukle();
-            pnlDagitimEkle.Enabled = true;
-            btnDagitimYap.Text = "DAĞITIMI YAP";
+            Invoke((MethodInvoker)delegate
+            {
+                dagitimYukle();
+                pnlDagitimEkle.Enabled = true;
+                btnDagitimYap.Text = "DAĞITIMI YAP";
+            });
         }
 
         private void btnDagitimYap_Click(object sender, EventArgs e)

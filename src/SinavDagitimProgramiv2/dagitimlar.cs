@@ -268,8 +268,11 @@ namespace SinavDagitimProgramiv2
                                         short sinavsubesay = short.Parse(dr[0].ToString());
                                         if (sinavsubesay < 3)
                                         {
-                                            chkHepsi.Checked = false;
-                                            chkSagSol.Checked = true;
+                                            Invoke((MethodInvoker)delegate
+                                            {
+                                                chkHepsi.Checked = false;
+                                                chkSagSol.Checked = true;
+                                            });
                                         }
                                     }
                                 }
@@ -301,10 +304,14 @@ namespace SinavDagitimProgramiv2
 
         private void dagitimyap()
         {
-            pnlDagitimEkle.Enabled = false;
-            btnDagitimYap.Text = "Yapılıyor...";
-            label8.Text = "";
-            pgBar.Maximum = dgOgrenciEkle.Rows.Count;
+            // This runs on a worker thread: the controls are changed on the form's own thread.
+            Invoke((MethodInvoker)delegate
+            {
+                pnlDagitimEkle.Enabled = false;
+                btnDagitimYap.Text = "Yapılıyor...";
+                label8.Text = "";
+                pgBar.Maximum = dgOgrenciEkle.Rows.Count;
+            });
             int dagitimid = 0;
 
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
@@ -316,9 +323,7 @@ namespace SinavDagitimProgramiv2
                     cmdekle.Parameters.AddWithValue("@parametre1", txtDagitimAdiEkle.Text);
                     cmdekle.Parameters.AddWithValue("@parametre2", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     cmdekle.ExecuteNonQuery();
-                    // The new distribution id is parsed as a short, so an id above 32767 throws
-                    // here.
-                    dagitimid = short.Parse(baglanti.LastInsertRowId.ToString());
+                    dagitimid = int.Parse(baglanti.LastInsertRowId.ToString());
                 }
             }
 
@@ -414,9 +419,12 @@ namespace SinavDagitimProgramiv2
 
                                             // The guard keeps Value from exceeding Maximum, which
                                             // a ProgressBar rejects with an exception.
-                                            if (pgBar.Maximum > pgBar.Value)
-                                                pgBar.Value = pgBar.Value + 1;
-                                            label8.Text = pgBar.Value.ToString() + " / " + pgBar.Maximum.ToString() + " adet öğrenci dağıtıldı";
+                                            Invoke((MethodInvoker)delegate
+                                            {
+                                                if (pgBar.Maximum > pgBar.Value)
+                                                    pgBar.Value = pgBar.Value + 1;
+                                                label8.Text = pgBar.Value.ToString() + " / " + pgBar.Maximum.ToString() + " adet öğrenci dağıtıldı";
+                                            });
                                         }
                                     }
                                     // The student is marked seated after the insert for this seat.
@@ -486,9 +494,12 @@ namespace SinavDagitimProgramiv2
             }
             // The distribution list is reloaded, and the form is re-enabled only after all
             // database work has finished.
-            dagitimYukle();
-            pnlDagitimEkle.Enabled = true;
-            btnDagitimYap.Text = "Dağıtımı Yap";
+            Invoke((MethodInvoker)delegate
+            {
+                dagitimYukle();
+                pnlDagitimEkle.Enabled = true;
+                btnDagitimYap.Text = "Dağıtımı Yap";
+            });
         }
     }
 }

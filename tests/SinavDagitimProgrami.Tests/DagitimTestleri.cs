@@ -42,9 +42,16 @@ namespace SinavDagitimProgrami.Tests
             foreach (int i in salonlar) salon.Rows[i].Cells[1].Value = true;
             Program.Yaz(d, "txtDagitimAdiEkle", ad);
             Program.Alan<RadioButton>(d, "rSikiDagitim").Checked = siki;
+            // The distribution runs on a worker thread; its controls change on the form's thread only.
+            var iplikler = new System.Collections.Generic.HashSet<int>();
+            EventHandler kaydet = delegate { iplikler.Add(System.Threading.Thread.CurrentThread.ManagedThreadId); };
+            Program.Alan<Label>(d, "label8").TextChanged += kaydet;
+            Program.Alan<Button>(d, "btnDagitimYap").TextChanged += kaydet;
+            salon.CellValueChanged += delegate { kaydet(null, null); };
             int mesaj = p.Mesajlar.Count;
             p.Cagir(d, "btnDagitimYap_Click");
             p.Bekle(() => p.Mesajlar.Count > mesaj && Program.Alan<Panel>(d, "pnlDagitimEkle").Enabled);
+            Assert.Equal(new[] { System.Threading.Thread.CurrentThread.ManagedThreadId }, iplikler);
             return d;
         }
 
@@ -86,10 +93,13 @@ namespace SinavDagitimProgrami.Tests
             using (Program p = new Program())
             {
                 Veri(p);
+                p.Calistir("insert into dagitimlar(dagitim_adi) values ('Eski Sınav')");
                 YeniDagitim(p, "Dönem Sonu Sınavı", false, null, 0, 1, 2);
                 int yerlesmeyen = Denetle(p, 20, true);
                 Assert.True(yerlesmeyen > 0);
                 Assert.Equal(yerlesmeyen + " adet öğrenci yerleştirilemedi.", p.SonMesaj);
+                // Only the new distribution is marked as having unplaced students.
+                Assert.Equal(new object[] { 0L, 1L }, p.Sorgu("select dagitim_durum from dagitimlar order by dagitim_id").Select(r => r[0]).ToArray());
             }
         }
 
