@@ -248,7 +248,7 @@ namespace SinavDagitimProgramiv2
 
                 // Each run overwrites rapor.pdf in the working directory. If the file is still
                 // open in a viewer, creating it fails before any page is written.
-                FileStream file = new FileStream(@"rapor.pdf", FileMode.Create, FileAccess.Write);
+                using FileStream file = new FileStream(@"rapor.pdf", FileMode.Create, FileAccess.Write);
                 PdfWriter writer = PdfWriter.GetInstance(document, file);
 
                 document.Open();
@@ -414,7 +414,7 @@ Where Atamalar.dagitim_id = @DagitimId and Atamalar.sinif_id = @SinifAdi order b
             {
 
                 Document document = new Document();
-                FileStream file = new FileStream(@"rapor.pdf", FileMode.Create, FileAccess.Write);
+                using FileStream file = new FileStream(@"rapor.pdf", FileMode.Create, FileAccess.Write);
                 PdfWriter writer = PdfWriter.GetInstance(document, file);
 
                 document.Open();
@@ -489,15 +489,17 @@ inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
                                                 // cropped.
                                                 PdfImportedPage page = writer.GetImportedPage(reader, pagecount);
                                                 cb.AddTemplate(page, 0, 0);
-                                                // rdr[8] here is Sinav.Id, so the comparison with a
-                                                // hall name is always true in practice and the
-                                                // header is drawn on every imported page.
-                                                if (rdr[8].ToString() != "Konferans Salonu")
+                                                // rdr[5] is the hall name: the conference hall's
+                                                // pages get no header.
+                                                if (rdr[5].ToString() != "Konferans Salonu")
                                                     OnEndPage(writer, document, pagecount + "/" + pagecount3, ustbilgi);
                                                 lisansetiket(writer, document);
                                             }
                                             pagecount++;
                                         }
+                                        // The pages are copied now, so the exam file is let go.
+                                        writer.FreeReader(reader);
+                                        reader.Close();
                                     }
                                 }
                             }

@@ -65,7 +65,8 @@ namespace SinavDagitimProgramiv2
             if (secimvarmi(dgraporSalonlar, 1))
             {
                 Document doc = new iTextSharp.text.Document();
-                PdfWriter pdfWriter = PdfWriter.GetInstance(doc, new FileStream("salonplan.pdf", FileMode.Create));
+                using FileStream fs = new FileStream("salonplan.pdf", FileMode.Create);
+                PdfWriter pdfWriter = PdfWriter.GetInstance(doc, fs);
                 doc.Open();
                 foreach (DataGridViewRow r in dgraporSalonlar.Rows)
                 {
@@ -192,7 +193,7 @@ namespace SinavDagitimProgramiv2
 
 
                 Document doc = new iTextSharp.text.Document();
-                FileStream fs = new FileStream("salonlistesi.pdf", FileMode.Create, FileAccess.Write);
+                using FileStream fs = new FileStream("salonlistesi.pdf", FileMode.Create, FileAccess.Write);
 
                 PdfWriter pdfWriter = PdfWriter.GetInstance(doc, fs);
                 doc.Open();
@@ -257,8 +258,8 @@ namespace SinavDagitimProgramiv2
                                        String[] ad2ay = sinavbilgi(dr[6].ToString());
                                        table.AddCell(cellgoster(dr[5].ToString(), "orta"));
                                         table.AddCell(cellgoster(dr[0].ToString() + " " + dr[1].ToString(),"orta" ));
-                                        table.AddCell(cellgoster(dr[3].ToString(),"orta"));
-                                        table.AddCell(cellgoster(anasayfa.adisoyadikisalt(dr[2].ToString()),"sol"));
+                                        table.AddCell(cellgoster(dr[2].ToString(),"orta"));
+                                        table.AddCell(cellgoster(anasayfa.adisoyadikisalt(dr[3].ToString() + " " + dr[4].ToString()),"sol"));
                                         table.AddCell(cellgoster(kisalt(ad2ay[1],20),"orta"));
                                         table.AddCell(cellgoster("","orta"));
                                         // Every student is printed with "GELMEDİ" in advance. The
@@ -297,10 +298,9 @@ namespace SinavDagitimProgramiv2
                                         }
                                     }
                                 }
-                                // Trim(',') removes only commas at the ends. Because each entry
-                                // ends in ", ", the trailing space stays and the last comma is not
-                                // at the end.
-                                eksik = eksik.Trim(',');
+                                // Each entry ends in ", ", so the spaces and commas at the end are
+                                // removed together.
+                                eksik = eksik.TrimEnd(' ', ',');
                                 PdfPCell tablotkonu = cellgoster(eksik, "sol");
 
                                 tablotkonu.Colspan = 7;
@@ -324,8 +324,8 @@ namespace SinavDagitimProgramiv2
 
 
                 doc.Close();
-                // The stream is closed explicitly after doc.Close(), because it was created
-                // outside any using block.
+                // The stream is closed explicitly after doc.Close(); its using declaration closes it
+                // too when a page fails.
                 fs.Close();
                
 
@@ -356,7 +356,7 @@ namespace SinavDagitimProgramiv2
             {
 
                 Document doc = new iTextSharp.text.Document();
-                FileStream fs = new FileStream("sinifplan.pdf", FileMode.Create, FileAccess.Write);
+                using FileStream fs = new FileStream("sinifplan.pdf", FileMode.Create, FileAccess.Write);
 
                 PdfWriter pdfWriter = PdfWriter.GetInstance(doc, fs);
                 doc.Open();

@@ -77,7 +77,7 @@ namespace SinavDagitimProgramiv2
             }
             int salonsayisi = salonlar.Count;
             Document document = new Document();
-            FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(18644), FileMode.Create, FileAccess.Write);
+            using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(18644), FileMode.Create, FileAccess.Write);
             PdfWriter writer = PdfWriter.GetInstance(document, fileStream);
             document.Open();
             document.NewPage();
@@ -151,7 +151,7 @@ namespace SinavDagitimProgramiv2
             {
                 Document takvimdoc = new Document();
                 takvimdoc.SetPageSize(iTextSharp.text.PageSize.A4.Rotate());
-                FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(19178), FileMode.Create, FileAccess.Write);
+                using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(19178), FileMode.Create, FileAccess.Write);
                 PdfWriter w = PdfWriter.GetInstance(takvimdoc, fileStream);
                 takvimdoc.Open();
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))

@@ -37,7 +37,7 @@ namespace SinavDagitimProgramiv2
 
             // The output always goes to the same relative file and is overwritten each run.
             // FileMode.Create throws if another program still holds the previous file open.
-            FileStream fs = new FileStream("workfile.pdf", FileMode.Create, FileAccess.Write);
+            using FileStream fs = new FileStream("workfile.pdf", FileMode.Create, FileAccess.Write);
             PdfWriter writer = PdfWriter.GetInstance(document, fs);
             document.Open();
 
@@ -53,7 +53,7 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand("select adi, soyadi, dagbilgileri.sinif_id, sube, sinav, dagbilgileri.salon_sira_no, ogrenciler.sinav from salonogrenciler dagbilgileri,ogrenciler where dagbilgileri.dagitim_id = @dagitimid and dagbilgileri.salon_id = @salon and dagbilgileri.ogrenci_no=ogrenciler.id order by dagbilgileri.sinif_id,ogrenciler.soyadi,ogrenciler.adi", baglan))
+                    using (SQLiteCommand cmd = new SQLiteCommand("select adi, soyadi, dagbilgileri.sinif_id, sube, no, dagbilgileri.salon_sira_no, ogrenciler.sinav from salonogrenciler dagbilgileri,ogrenciler where dagbilgileri.dagitim_id = @dagitimid and dagbilgileri.salon_id = @salon and dagbilgileri.ogrenci_no=ogrenciler.id order by dagbilgileri.sinif_id,ogrenciler.soyadi,ogrenciler.adi", baglan))
                     {
                         cmd.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
                         cmd.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
@@ -95,9 +95,9 @@ namespace SinavDagitimProgramiv2
                                 // Cells fill the table row by row, so each record must add exactly
                                 // seven cells. One more or one fewer would shift every later row.
                                 table.AddCell(cellgoster(oku[5].ToString(), "UNDERLINE"));
-                                table.AddCell(cellgoster(oku[0].ToString() + "-" + oku[1].ToString(), "UNDERLINE"));
-                                table.AddCell(cellgoster(oku[3].ToString(), "UNDERLINE"));
-                                table.AddCell(cellgoster(anasayfa.adisoyadikisalt(oku[2].ToString()), "BOLD"));
+                                table.AddCell(cellgoster(oku[4].ToString(), "UNDERLINE"));
+                                table.AddCell(cellgoster(oku[2].ToString(), "UNDERLINE"));
+                                table.AddCell(cellgoster(anasayfa.adisoyadikisalt(oku[0].ToString() + " " + oku[1].ToString()), "BOLD"));
                                 table.AddCell(cellgoster(kisalt(sinavbilgileri[1], 20), "UNDERLINE"));
                                 table.AddCell(cellgoster("", "UNDERLINE"));
                                 // The run of spaces keeps the signature cell wide enough to sign
@@ -269,6 +269,9 @@ namespace SinavDagitimProgramiv2
                                     }
                                     lisansetiket(writer, document);
                                 }
+                                // The pages are copied now, so the exam file is let go.
+                                writer.FreeReader(kapakreader);
+                                kapakreader.Close();
                             }
 
                         }
@@ -291,7 +294,7 @@ namespace SinavDagitimProgramiv2
         private void btnGozetmenList_Click(object sender, EventArgs e)
         {
             Document document = new Document();
-            FileStream fs = new FileStream("workfile.pdf", FileMode.Create, FileAccess.Write);
+            using FileStream fs = new FileStream("workfile.pdf", FileMode.Create, FileAccess.Write);
             PdfWriter writer = PdfWriter.GetInstance(document, fs);
             document.Open();
             document.NewPage();

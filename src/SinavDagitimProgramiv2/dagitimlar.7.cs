@@ -255,8 +255,8 @@ namespace SinavDagitimProgramiv2
                         cmd2.Parameters.AddWithValue("y", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                         cmd2.ExecuteNonQuery();
                         // The new exam's row id is read right after the insert on the same
-                        // connection; parsing it as a short throws once ids pass 32767.
-                        sinavid = short.Parse(con.LastInsertRowId.ToString());
+                        // connection.
+                        sinavid = int.Parse(con.LastInsertRowId.ToString());
                     }
                 }
                 // LIMIT 1 means at most one bilgi row is copied, and its columns are taken by
@@ -279,9 +279,9 @@ namespace SinavDagitimProgramiv2
                         }
                     }
                 }
-                // LIMIT 1 means at most one gozetmen row is carried over; columns are read by
-                // position as sinavid, ilgozetmenid, dersismi, sira, ders.
-                using (SQLiteCommand cmd3 = new SQLiteCommand("Select * from gozetmen where sinavid=@sinavid LIMIT 1", con))
+                // Every gozetmen row is carried over; columns are read by position as sinavid,
+                // ilgozetmenid, dersismi, sira, ders.
+                using (SQLiteCommand cmd3 = new SQLiteCommand("Select * from gozetmen where sinavid=@sinavid", con))
                 {
                     cmd3.Parameters.AddWithValue("@sinavid", txtDagitimId.Text);
                     using (SQLiteDataReader r = cmd3.ExecuteReader())
@@ -296,9 +296,9 @@ namespace SinavDagitimProgramiv2
                                 cmd1.Parameters.AddWithValue("c", r[2].ToString());
                                 cmd1.Parameters.AddWithValue("d", r[3].ToString());
                                 // Rewrites the copied schedule's exam reference through the copy
-                                // grid, so each row points at the exam chosen for that invigilator
-                                // instead of the source exam's id.
-                                cmd1.Parameters.AddWithValue("e", yenidersid(short.Parse(r[4].ToString())));
+                                // grid, keyed by the row's invigilator, so each row points at the
+                                // exam chosen for that invigilator instead of the source exam's id.
+                                cmd1.Parameters.AddWithValue("e", yenidersid(int.Parse(r[1].ToString())));
                                 cmd1.ExecuteNonQuery();
                             }
                         }

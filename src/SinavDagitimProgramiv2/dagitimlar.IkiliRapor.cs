@@ -26,7 +26,7 @@ namespace SinavDagitimProgramiv2
                 Document document = new Document();
                 // Fixed relative file name in the working directory. FileMode.Create overwrites
                 // any earlier report.
-                FileStream fs = new FileStream("gözetmen.pdf", FileMode.Create, FileAccess.Write);
+                using FileStream fs = new FileStream("gözetmen.pdf", FileMode.Create, FileAccess.Write);
                 PdfWriter pw = PdfWriter.GetInstance(document, fs);
                 document.Open();
 
@@ -102,11 +102,11 @@ namespace SinavDagitimProgramiv2
                                         //saat
                                         gozmentablo.AddCell(cellgoster($"{sr[0].ToString()} - {sr[1].ToString()}", "8"));
                                         //kod
-                                        gozmentablo.AddCell(cellgoster(sr[3].ToString(), "8"));
+                                        gozmentablo.AddCell(cellgoster(sr[0].ToString(), "8"));
                                         //ders
-                                        gozmentablo.AddCell(cellgoster(anasayfa.adisoyadikisalt(sr[2].ToString()), "10"));
+                                        gozmentablo.AddCell(cellgoster(kisalt(gündüzbilgi[1],20), "10"));
                                         //öğretmen
-                                        gozmentablo.AddCell(cellgoster(kisalt(gündüzbilgi[1],20), "8"));
+                                        gozmentablo.AddCell(cellgoster(anasayfa.adisoyadikisalt(sr[2].ToString()), "8"));
                                         //imza
                                         gozmentablo.AddCell(cellgoster("", "8"));
                                         //tlf

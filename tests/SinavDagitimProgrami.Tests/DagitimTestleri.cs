@@ -336,11 +336,18 @@ namespace SinavDagitimProgrami.Tests
             using (Program p = new Program())
             {
                 Form d = SecilmisDagitim(p);
+                // Two invigilators with their course order; each gets another course in the copy.
+                p.Calistir("insert into ilgozetmen(ilgozetmenid,adi,soyadi,sinavid) values (5,'Ali','Veli',1),(6,'Can','Demir',1)");
+                p.Calistir("insert into gozetmen(sinavid,ilgozetmenid,dersismi,sira,ders) values (1,5,'Fizik',1,2),(1,6,'Matematik',2,1)");
                 p.Cagir(d, "btnDagitimKopyala_Click");
                 Assert.True(Program.Alan<Panel>(d, "pnlDagitimKopyala").Visible);
+                DataGridView kopya = Program.Tablo(d, "dgDagitimKopyala");
+                kopya.Rows[0].Cells[2].Value = "3";
+                kopya.Rows[1].Cells[2].Value = "2";
                 p.Cagir(d, "btnKopyalaOnay_Click");
                 Assert.StartsWith("Sınavın Tüm Bilgi ve Gözetmen Ders Sırası Kopyalandı", p.SonMesaj);
                 Assert.Equal("Dönem Sonu Sınavı-SINAV KOPYALAMA", Program.Tablo(d, "dgDagitimlar").Rows[0].Cells[1].Value);
+                Assert.Equal(new[] { "5 1 3", "6 2 2" }, p.Sorgu("select ilgozetmenid, sira, ders from gozetmen where sinavid = 2 order by sira").Select(r => string.Join(" ", r)).ToArray());
             }
         }
     }
