@@ -1,6 +1,7 @@
-// Stand-in for the Jet OLE DB Excel provider (Microsoft.Jet.OLEDB.4.0), which does not exist on
-// Linux: the OleDb members the program calls, reading the workbook named by "Data Source=" with
-// ExcelDataReader (.xls and .xlsx). It answers a range query such as "Select * from [A2:A]".
+// Stand-in for the OLE DB Excel providers (Microsoft.Jet.OLEDB.4.0, Microsoft.ACE.OLEDB.12.0), which
+// do not exist on Linux: the OleDb members the program calls, reading the workbook named by
+// "Data Source=" with ExcelDataReader. Jet reads the binary .xls format only, ACE .xls and .xlsx.
+// It answers a range query such as "Select * from [A2:A]".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,11 +14,13 @@ namespace System.Data.OleDb
     {
         internal string Dosya;
         internal bool Baslik;
+        internal bool Jet;
 
         public OleDbConnection(string connectionString)
         {
             Dosya = Regex.Match(connectionString, "Data Source=([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value;
             Baslik = !Regex.IsMatch(connectionString, "HDR=No", RegexOptions.IgnoreCase);
+            Jet = Regex.IsMatch(connectionString, "Provider=Microsoft.Jet.OLEDB", RegexOptions.IgnoreCase);
         }
 
         public void Open()
@@ -49,7 +52,7 @@ namespace System.Data.OleDb
             int sonSutun = m.Groups[4].Value == "" ? (m.Groups[2].Value == "" ? int.MaxValue : ilkSutun) : Sutun(m.Groups[4].Value);
             List<object[]> satirlar = new List<object[]>();
             using (FileStream fs = File.Open(baglanti.Dosya, FileMode.Open, FileAccess.Read))
-            using (IExcelDataReader excel = ExcelReaderFactory.CreateReader(fs))
+            using (IExcelDataReader excel = baglanti.Jet ? ExcelReaderFactory.CreateBinaryReader(fs) : ExcelReaderFactory.CreateReader(fs))
             {
                 if (m.Groups[1].Value != "")
                     while (!string.Equals(excel.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))

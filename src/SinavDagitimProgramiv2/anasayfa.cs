@@ -117,6 +117,7 @@ namespace SinavDagitimProgramiv2
             {
                 MessageBox.Show("Program daha önce açılmış!");
                 Application.Exit();
+                return;
             }
             if (!File.Exists(@"SinavTakvimi.db"))
             {
@@ -128,6 +129,8 @@ namespace SinavDagitimProgramiv2
                 else
                 {
                     MessageBox.Show("Lütfen program dizininde SinavTakvimi.db olmadığı için SınavTakvimi.ORJ dosyasını proğram diznine kopyalayıp programı yeniden başlatın.");
+                    Application.Exit();
+                    return;
                 }
             }
             using (SQLiteConnection con = new SQLiteConnection(cs))

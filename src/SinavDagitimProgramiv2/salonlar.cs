@@ -46,6 +46,8 @@ namespace SinavDagitimProgramiv2
         private DataGridViewTextBoxColumn Column5;
         private DataGridViewTextBoxColumn Column6;
         private DataGridViewTextBoxColumn Column8;
+        // The id of the hall opened in the detail panel by double-click.
+        private string salonid;
 
         public salonlar()
         {
@@ -204,6 +206,7 @@ namespace SinavDagitimProgramiv2
                 pnlSinifGorsel.Visible = true;
                 lblYeniKayit.Visible = false;
                 btnSil.Visible = true;
+                salonid = dgSalonlar.SelectedRows[0].Cells[3].Value.ToString();
                 // Assigning the layout values fires ValueChanged, which redraws the preview and
                 // refreshes lblToplam for the capacity check.
                 txtSalonAdi.Text = dgSalonlar.SelectedRows[0].Cells[1].Value.ToString();
@@ -216,8 +219,9 @@ namespace SinavDagitimProgramiv2
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            // A hall may not hold more students than it has seats.
-            if (short.Parse(txtKapasite.Text) > short.Parse(lblToplam.Text))
+            // A hall may not hold more students than it has seats; an empty or too large capacity
+            // is refused the same way.
+            if (!short.TryParse(txtKapasite.Text, out short kapasite) || kapasite > int.Parse(lblToplam.Text))
             {
                 MessageBox.Show("Kapasiteye oturma yerlerinin sayısından fazla öğrenci atamayınız. Kapasiteyi azaltın veya sıra sayılarını arttırın. ");
                 return;
@@ -234,9 +238,9 @@ namespace SinavDagitimProgramiv2
                     else
                     {
                         komut.CommandText = "UPDATE salonlar SET salon_adi=@salon_adi,kapasite=@kapasite,sira_x=@sira_x,sira_y=@sira_y,sira_ogr=@sira_ogr WHERE id=@id";
-                        // The id comes from hidden cell 3 of the selected row, so the selection
-                        // must still be the hall opened by double-click.
-                        komut.Parameters.AddWithValue("@id", dgSalonlar.SelectedRows[0].Cells[3].Value.ToString());
+                        // The id is that of the hall opened by double-click, whichever row is
+                        // selected now.
+                        komut.Parameters.AddWithValue("@id", salonid);
                     }
                     komut.Parameters.AddWithValue("@salon_adi", txtSalonAdi.Text.Trim());
                     komut.Parameters.AddWithValue("@kapasite", txtKapasite.Text);
@@ -266,8 +270,8 @@ namespace SinavDagitimProgramiv2
                     using (SQLiteCommand komut = new SQLiteCommand(con))
                     {
                         komut.CommandText = "DELETE FROM salonlar WHERE id=@id";
-                        // Deletes by the hidden id in cell 3 of the selected row.
-                        komut.Parameters.AddWithValue("@id", dgSalonlar.SelectedRows[0].Cells[3].Value.ToString());
+                        // Deletes the hall opened by double-click.
+                        komut.Parameters.AddWithValue("@id", salonid);
                         komut.ExecuteNonQuery();
                     }
                 }
@@ -310,6 +314,7 @@ namespace SinavDagitimProgramiv2
             foreach (Control s in pnlSinifGorsel.Controls.OfType<Label>().Where(x => x.Name != lblTahta.Name).ToList())
             {
                 pnlSinifGorsel.Controls.Remove(s);
+                s.Dispose();
             }
             int sno = 1, sx = 20, sy = 20, bosluk = 20;
             for (int i = 0; i < numSiraX.Value; i++)

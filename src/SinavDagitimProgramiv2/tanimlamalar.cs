@@ -200,12 +200,14 @@ namespace SinavDagitimProgramiv2
                             command.CommandText = "Delete from salonogrenciler";
                             command.ExecuteNonQuery();
                             // This is a relative path, resolved against the process working
-                            // directory. Only files directly inside are removed, not subfolders.
-                            DirectoryInfo di = new DirectoryInfo("pdf\\");
-                            foreach (System.IO.FileInfo file in di.GetFiles())
-                            {
-                                file.Delete();
-                            }
+                            // directory. Only files directly inside are removed, not subfolders;
+                            // without the folder there is nothing to remove.
+                            DirectoryInfo di = new DirectoryInfo("pdf");
+                            if (di.Exists)
+                                foreach (System.IO.FileInfo file in di.GetFiles())
+                                {
+                                    file.Delete();
+                                }
                         }
                         if (chkOgretmenler.Checked)
                         {
@@ -244,9 +246,12 @@ namespace SinavDagitimProgramiv2
                         conn.Open();
                         using (SQLiteCommand command = new SQLiteCommand(conn))
                         {
-                            // HDR=No stops Jet from treating row 1 as column names. The A2:A range
-                            // then skips the template's first row and reads column A only.
-                            string baglantiAdresi = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ofd.FileName + ";Extended Properties=\"Excel 8.0;HDR=No\";";
+                            // HDR=No stops the provider from treating row 1 as column names. The A2:A
+                            // range then skips the template's first row and reads column A only. Jet
+                            // reads .xls workbooks; an .xlsx workbook needs ACE with Excel 12.0 Xml.
+                            string baglantiAdresi = Path.GetExtension(ofd.FileName).ToLowerInvariant() == ".xlsx"
+                                ? @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + ofd.FileName + ";Extended Properties=\"Excel 12.0 Xml;HDR=No\";"
+                                : @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ofd.FileName + ";Extended Properties=\"Excel 8.0;HDR=No\";";
                             using (OleDbConnection excelConnection = new OleDbConnection(baglantiAdresi))
                             {
                                 excelConnection.Open();

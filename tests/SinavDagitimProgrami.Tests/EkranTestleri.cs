@@ -98,10 +98,20 @@ namespace SinavDagitimProgrami.Tests
                 p.Sec(tablo, 0);
                 p.Cagir(f, "dgSalonlar_CellDoubleClick");
                 Program.Alan<NumericUpDown>(f, "numSiraX").Value = 3;
+                // An empty capacity and one past the short range are refused like an overfull one.
+                foreach (string kapasite in new[] { "", "40000" })
+                {
+                    Program.Yaz(f, "txtKapasite", kapasite);
+                    p.Tikla(f, "btnKaydet");
+                    Assert.StartsWith("Kapasiteye oturma yerlerinin sayısından fazla", p.SonMesaj);
+                }
                 Program.Yaz(f, "txtKapasite", "45");
+                // Another row clicked after the double-click: the hall shown is saved, then deleted.
+                p.Sec(tablo, 1);
                 p.Tikla(f, "btnKaydet");
                 p.Sec(tablo, 1);
                 p.Cagir(f, "dgSalonlar_CellDoubleClick");
+                p.Sec(tablo, 0);
                 p.Tikla(f, "btnSil");
                 Assert.Equal(new[] { "Fizik Lab 45 3 8 2" }, p.Sorgu("select salon_adi, kapasite, sira_x, sira_y, sira_ogr from salonlar").Select(r => string.Join(" ", r)).ToArray());
                 Assert.Equal("45 öğrenci var.", Program.Alan<Label>(f, "lblKapasite").Text);
