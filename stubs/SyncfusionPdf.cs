@@ -1,5 +1,5 @@
 // Stand-in for the two Syncfusion.Pdf types frmDersler calls (a paid library that is not served):
-// loads a PDF and saves it whole and compressed, doing the work through iTextSharp.
+// loads a PDF, saves it whole and compressed and lets the file go, doing the work through iTextSharp.
 using System.IO;
 using iTextSharp.text.pdf;
 
@@ -41,6 +41,11 @@ namespace Syncfusion.Pdf.Parsing
             stamper.Writer.CloseStream = false;
             if (CompressionOptions != null) stamper.SetFullCompression();
             stamper.Close();
+        }
+
+        public void Close(bool completely)
+        {
+            reader.Close();
         }
     }
 }

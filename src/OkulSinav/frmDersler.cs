@@ -192,6 +192,10 @@ namespace OkulSinav
 		/// </summary>
 		private void dgDersList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (dgDersList.SelectedRows.Count <= 0)
+			{
+				return;
+			}
 			pDersDetay.Visible = true;
 			btnSil.Visible = true;
 			lblYeniKayit.Visible = false;
@@ -237,7 +241,7 @@ namespace OkulSinav
 			// FilterIndex is one-based, so the second filter is preselected.
 			openFileDialog.FilterIndex = 2;
 			openFileDialog.RestoreDirectory = true;
-			openFileDialog.CheckFileExists = false;
+			openFileDialog.CheckFileExists = true;
 			openFileDialog.Title = LocalStringTable.StringLookup.Get(698);
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
@@ -253,6 +257,7 @@ namespace OkulSinav
 				pdfLoadedDocument.FileStructure.IncrementalUpdate = false;
 				MemoryStream memoryStream = new MemoryStream();
 				pdfLoadedDocument.Save(memoryStream);
+				pdfLoadedDocument.Close(true);
 				// WriteAllBytes overwrites any exam already stored for this course id.
 				File.WriteAllBytes(LocalStringTable.StringLookup.Get(136) + dgDersList.SelectedRows[0].Cells[0].Value.ToString() + LocalStringTable.StringLookup.Get(158), memoryStream.ToArray());
 				memoryStream.Dispose();

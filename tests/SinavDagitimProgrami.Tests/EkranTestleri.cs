@@ -231,6 +231,24 @@ namespace SinavDagitimProgrami.Tests
         }
 
         [Fact]
+        public void DerslerEkraniGizliDizelerdeDururBosTabloyaCiftTiklamaBirSeyAcmaz()
+        {
+            Exception hata = null;
+            System.Threading.ThreadExceptionEventHandler yakala = (s, e) => hata = e.Exception;
+            // The start shows an error that leaves a handler in a dialog, and the screen stays.
+            Application.ThreadException += yakala;
+            using (Program p = new Program())
+            {
+                Form f = p.Menu("Dersler");
+                Application.ThreadException -= yakala;
+                Assert.IsType<NotSupportedException>(hata);
+                Assert.Equal(0, Program.Tablo(f, "dgDersList").Rows.Count);
+                p.Cagir(f, "dgDersList_CellDoubleClick", null, new DataGridViewCellEventArgs(-1, -1));
+                Assert.False(Program.Alan<Panel>(f, "pDersDetay").Visible);
+            }
+        }
+
+        [Fact]
         public void KullanimSayfasiAdimlariGosterir()
         {
             using (Program p = new Program())
