@@ -10,10 +10,5 @@ namespace LocalStringTable
         {
             throw new NotSupportedException("Dize tablosu (" + n + ") kaynak kodda yok: the string table is not part of the source.");
         }
-
-        public static string KX0HrYNeb(int n)
-        {
-            return Get(n);
-        }
     }
 }

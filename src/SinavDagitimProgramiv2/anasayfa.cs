@@ -197,12 +197,6 @@ namespace SinavDagitimProgramiv2
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string MyValuesof(int n)
-        {
-            return LocalStringTable.StringLookup.Get(n);
-        }
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string adisoyadikisalt(string adisoyadi)
         {
             int adisoyadiuzunluk = adisoyadi.Length;

@@ -22,7 +22,7 @@ namespace SinavDagitimProgramiv2
                 using (SQLiteConnection con = new SQLiteConnection(anasayfa.cs))
                 {
                     con.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand(anasayfa.MyValuesof(0), con))
+                    using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.Get(0), con))
                     {
                         using (SQLiteDataReader r = cmd.ExecuteReader())
                         {

@@ -15,7 +15,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
                 baglanti.Open();
-                using (SQLiteCommand dersler = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(18198) + dersid + LocalStringTable.StringLookup.KX0HrYNeb(4586), baglanti))
+                using (SQLiteCommand dersler = new SQLiteCommand(LocalStringTable.StringLookup.Get(18198) + dersid + LocalStringTable.StringLookup.Get(4586), baglanti))
                 {
                     using (SQLiteDataReader dersoku = dersler.ExecuteReader())
                     {
@@ -63,13 +63,13 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
                 baglanti.Open();
-                using (SQLiteCommand caksbul = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(18290) + txtDagitimId.Text + LocalStringTable.StringLookup.KX0HrYNeb(18550), baglanti))
+                using (SQLiteCommand caksbul = new SQLiteCommand(LocalStringTable.StringLookup.Get(18290) + txtDagitimId.Text + LocalStringTable.StringLookup.Get(18550), baglanti))
                 {
                     using (SQLiteDataReader caksoku = caksbul.ExecuteReader())
                     {
                         while (caksoku.Read())
                         {
-                            salonlar.Add(caksoku[0] + LocalStringTable.StringLookup.KX0HrYNeb(130) + caksoku[1]);
+                            salonlar.Add(caksoku[0] + LocalStringTable.StringLookup.Get(130) + caksoku[1]);
                             sinavlar.Add(caksoku[2]);
                         }
                     }
@@ -77,64 +77,64 @@ namespace SinavDagitimProgramiv2
             }
             int salonsayisi = salonlar.Count;
             Document document = new Document();
-            using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(18644), FileMode.Create, FileAccess.Write);
+            using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.Get(18644), FileMode.Create, FileAccess.Write);
             PdfWriter writer = PdfWriter.GetInstance(document, fileStream);
             document.Open();
             document.NewPage();
             PdfPTable table = new PdfPTable(salonsayisi + 1);
             table.TotalWidth = 550f;
             table.LockedWidth = true;
-            PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.KX0HrYNeb(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.KX0HrYNeb(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.KX0HrYNeb(14560));
+            PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.Get(14560));
             cell.Border = 0;
             cell.Colspan = salonsayisi - 1;
             cell.SetLeading(1f, 1f);
             table.AddCell(cell);
-            PdfPCell cell1 = cellgoster(dateTarih.Value.ToString(LocalStringTable.StringLookup.KX0HrYNeb(14476)) + LocalStringTable.StringLookup.KX0HrYNeb(16382) + txtDagitimAdi.Text, LocalStringTable.StringLookup.KX0HrYNeb(16390));
+            PdfPCell cell1 = cellgoster(dateTarih.Value.ToString(LocalStringTable.StringLookup.Get(14476)) + LocalStringTable.StringLookup.Get(16382) + txtDagitimAdi.Text, LocalStringTable.StringLookup.Get(16390));
             cell1.Colspan = 2;
             cell1.Border = 0;
             table.AddCell(cell1);
-            PdfPCell cell2 = cellgoster(LocalStringTable.StringLookup.KX0HrYNeb(18680), LocalStringTable.StringLookup.KX0HrYNeb(14742));
+            PdfPCell cell2 = cellgoster(LocalStringTable.StringLookup.Get(18680), LocalStringTable.StringLookup.Get(14742));
             cell2.Colspan = salonsayisi + 1;
             cell2.HorizontalAlignment = 1;
             table.AddCell(cell2);
-            table.AddCell(cellgoster(LocalStringTable.StringLookup.KX0HrYNeb(18712), LocalStringTable.StringLookup.KX0HrYNeb(14560)));
+            table.AddCell(cellgoster(LocalStringTable.StringLookup.Get(18712), LocalStringTable.StringLookup.Get(14560)));
             foreach (object o in salonlar)
             { 
-                table.AddCell(cellgoster(o.ToString(), LocalStringTable.StringLookup.KX0HrYNeb(14742)));
+                table.AddCell(cellgoster(o.ToString(), LocalStringTable.StringLookup.Get(14742)));
             }
             foreach (DataGridViewRow dr in dgraporSalonlar.Rows)
             {
-                table.AddCell(cellgoster(dr.Cells[2].Value.ToString(), LocalStringTable.StringLookup.KX0HrYNeb(14560)));
+                table.AddCell(cellgoster(dr.Cells[2].Value.ToString(), LocalStringTable.StringLookup.Get(14560)));
                 foreach (object snv in sinavlar)
                 {
                     using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
                     {
                         baglanti.Open();
-                        using (SQLiteCommand dagitimbul = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(18734) + txtDagitimId.Text + LocalStringTable.StringLookup.KX0HrYNeb(6608) + dr.Cells[0].Value.ToString()
-                            + LocalStringTable.StringLookup.KX0HrYNeb(19126) + snv.ToString() + LocalStringTable.StringLookup.KX0HrYNeb(4586), baglanti))
+                        using (SQLiteCommand dagitimbul = new SQLiteCommand(LocalStringTable.StringLookup.Get(18734) + txtDagitimId.Text + LocalStringTable.StringLookup.Get(6608) + dr.Cells[0].Value.ToString()
+                            + LocalStringTable.StringLookup.Get(19126) + snv.ToString() + LocalStringTable.StringLookup.Get(4586), baglanti))
                         {
                             using (SQLiteDataReader dagitimoku = dagitimbul.ExecuteReader())
                             {
                                 dagitimoku.Read();
-                                table.AddCell(cellgoster(dagitimoku[0].ToString(), LocalStringTable.StringLookup.KX0HrYNeb(14742)));
+                                table.AddCell(cellgoster(dagitimoku[0].ToString(), LocalStringTable.StringLookup.Get(14742)));
                             }
                         }
                     }
                 }
             }
-            table.AddCell(cellgoster(LocalStringTable.StringLookup.KX0HrYNeb(19158), LocalStringTable.StringLookup.KX0HrYNeb(16390)));
+            table.AddCell(cellgoster(LocalStringTable.StringLookup.Get(19158), LocalStringTable.StringLookup.Get(16390)));
             foreach (var item in sinavlar)
             {
                 using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
                 {
                     baglanti.Open();
-                    using (SQLiteCommand dagitimbul = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(18734) + txtDagitimId.Text + LocalStringTable.StringLookup.KX0HrYNeb(19126) + item.ToString()
-                            + LocalStringTable.StringLookup.KX0HrYNeb(4586), baglanti))
+                    using (SQLiteCommand dagitimbul = new SQLiteCommand(LocalStringTable.StringLookup.Get(18734) + txtDagitimId.Text + LocalStringTable.StringLookup.Get(19126) + item.ToString()
+                            + LocalStringTable.StringLookup.Get(4586), baglanti))
                     {
                         using (SQLiteDataReader dagitimoku = dagitimbul.ExecuteReader())
                         {
                             dagitimoku.Read();
-                            table.AddCell(cellgoster(dagitimoku[0].ToString(), LocalStringTable.StringLookup.KX0HrYNeb(14742)));
+                            table.AddCell(cellgoster(dagitimoku[0].ToString(), LocalStringTable.StringLookup.Get(14742)));
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace SinavDagitimProgramiv2
             lisansetiket(writer, document);
             document.Close();
             fileStream.Close();
-            System.Diagnostics.Process.Start(LocalStringTable.StringLookup.KX0HrYNeb(18644));
+            System.Diagnostics.Process.Start(LocalStringTable.StringLookup.Get(18644));
         }
         private void btnSinavTakvimi_Click(object sender, EventArgs e)
         {
@@ -151,13 +151,13 @@ namespace SinavDagitimProgramiv2
             {
                 Document takvimdoc = new Document();
                 takvimdoc.SetPageSize(iTextSharp.text.PageSize.A4.Rotate());
-                using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.KX0HrYNeb(19178), FileMode.Create, FileAccess.Write);
+                using FileStream fileStream = new FileStream(LocalStringTable.StringLookup.Get(19178), FileMode.Create, FileAccess.Write);
                 PdfWriter w = PdfWriter.GetInstance(takvimdoc, fileStream);
                 takvimdoc.Open();
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
-                    using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(19214), baglan))
+                    using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.Get(19214), baglan))
                     {
                         using (SQLiteDataReader dr = cmd.ExecuteReader())
                         {
@@ -168,28 +168,28 @@ namespace SinavDagitimProgramiv2
                                 PdfPTable table = new PdfPTable(sinifad);
                                 table.TotalWidth = 800f;
                                 table.LockedWidth = true;
-                                PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.KX0HrYNeb(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.KX0HrYNeb(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.KX0HrYNeb(14742));
+                                PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.Get(14742));
                                 cell.Border = 0;
                                 cell.Colspan = sinifad;
                                 cell.SetLeading(1f, 1f);
                                 table.AddCell(cell);
-                                PdfPCell cell1 = cellgoster(dr[0].ToString() + LocalStringTable.StringLookup.KX0HrYNeb(19334), LocalStringTable.StringLookup.KX0HrYNeb(14742));
+                                PdfPCell cell1 = cellgoster(dr[0].ToString() + LocalStringTable.StringLookup.Get(19334), LocalStringTable.StringLookup.Get(14742));
                                 cell1.Colspan = sinifad;
                                 cell1.HorizontalAlignment = 1;
                                 table.AddCell(cell1);
-                                table.AddCell(cellgoster(LocalStringTable.StringLookup.KX0HrYNeb(19386), LocalStringTable.StringLookup.KX0HrYNeb(14560)));
+                                table.AddCell(cellgoster(LocalStringTable.StringLookup.Get(19386), LocalStringTable.StringLookup.Get(14560)));
                                 string[] subeliste = subeler(dr[0].ToString(), sinifad - 1);
                                 foreach (var item in subeliste)
                                 {
-                                    table.AddCell(cellgoster(dr[0].ToString() + LocalStringTable.StringLookup.KX0HrYNeb(130) + item, LocalStringTable.StringLookup.KX0HrYNeb(14742)));
+                                    table.AddCell(cellgoster(dr[0].ToString() + LocalStringTable.StringLookup.Get(130) + item, LocalStringTable.StringLookup.Get(14742)));
                                 }
                                 foreach (DataGridViewRow dru in dgDagitimlar.Rows)
                                 {
-                                    table.AddCell(cellgoster(DateTime.Parse(dru.Cells[2].Value.ToString()).ToString(LocalStringTable.StringLookup.KX0HrYNeb(14476)),
-                                    LocalStringTable.StringLookup.KX0HrYNeb(14560)));
+                                    table.AddCell(cellgoster(DateTime.Parse(dru.Cells[2].Value.ToString()).ToString(LocalStringTable.StringLookup.Get(14476)),
+                                    LocalStringTable.StringLookup.Get(14560)));
                                     foreach (var item in subeliste)
                                     {
-                                        table.AddCell(cellgoster(dersbul(dru.Cells[0].Value.ToString(), dr[0].ToString(), item), LocalStringTable.StringLookup.KX0HrYNeb(14742)));
+                                        table.AddCell(cellgoster(dersbul(dru.Cells[0].Value.ToString(), dr[0].ToString(), item), LocalStringTable.StringLookup.Get(14742)));
                                     }
                                 }
                                 takvimdoc.Add(table);
@@ -202,10 +202,10 @@ namespace SinavDagitimProgramiv2
 
                 takvimdoc.Close();
                 fileStream.Close();
-                System.Diagnostics.Process.Start(LocalStringTable.StringLookup.KX0HrYNeb(19178));
+                System.Diagnostics.Process.Start(LocalStringTable.StringLookup.Get(19178));
             }
             else
-                MessageBox.Show(LocalStringTable.StringLookup.KX0HrYNeb(19400));
+                MessageBox.Show(LocalStringTable.StringLookup.Get(19400));
         }
         private string[] subeler(string sinif, int subeadet)
         {
@@ -214,7 +214,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
             {
                 baglan.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(19460) + sinif + LocalStringTable.StringLookup.KX0HrYNeb(19546), baglan))
+                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.Get(19460) + sinif + LocalStringTable.StringLookup.Get(19546), baglan))
                 {
                     using (SQLiteDataReader dr = cmd.ExecuteReader())
                     {
@@ -233,7 +233,7 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
             {
                 baglan.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(19608) + sinif + LocalStringTable.StringLookup.KX0HrYNeb(19704), baglan))
+                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.Get(19608) + sinif + LocalStringTable.StringLookup.Get(19704), baglan))
                 {
                     using (SQLiteDataReader dr = cmd.ExecuteReader())
                     {
@@ -252,21 +252,21 @@ namespace SinavDagitimProgramiv2
             using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
             {
                 baglan.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.KX0HrYNeb(19738) + dagitimid + LocalStringTable.StringLookup.KX0HrYNeb(20072) + sinif
-                    + LocalStringTable.StringLookup.KX0HrYNeb(5260) + sube + LocalStringTable.StringLookup.KX0HrYNeb(14778), baglan))
+                using (SQLiteCommand cmd = new SQLiteCommand(LocalStringTable.StringLookup.Get(19738) + dagitimid + LocalStringTable.StringLookup.Get(20072) + sinif
+                    + LocalStringTable.StringLookup.Get(5260) + sube + LocalStringTable.StringLookup.Get(14778), baglan))
                 {
                     using (SQLiteDataReader dr = cmd.ExecuteReader())
                     {
                         while (dr.Read())
                         {
-                            ders = ders + dr[0].ToString() + LocalStringTable.StringLookup.KX0HrYNeb(20118);
+                            ders = ders + dr[0].ToString() + LocalStringTable.StringLookup.Get(20118);
                         }
                     }
                 }
             }
             ders = ders.Trim();
             ders = ders.Trim(new char[] { ',' });
-            if (ders == "") ders = LocalStringTable.StringLookup.KX0HrYNeb(20126);
+            if (ders == "") ders = LocalStringTable.StringLookup.Get(20126);
             return ders;
         }
     }
