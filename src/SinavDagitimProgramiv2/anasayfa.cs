@@ -31,13 +31,11 @@ namespace SinavDagitimProgramiv2
         private MenuStrip menu;
         private ToolStripMenuItem toolStripMenuItem1;
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public anasayfa()
         {
             InitializeComponent();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void formgoster(Form aform, Form yform)
         {
             int z = aform.MdiChildren.Length;
@@ -54,63 +52,54 @@ namespace SinavDagitimProgramiv2
             yform.Show();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuOgrenciler_Click(object sender, EventArgs e)
         {
             ogrenciler ogrenciler = new ogrenciler();
             formgoster(this, ogrenciler);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuSalonlar_Click(object sender, EventArgs e)
         {
             salonlar salonlar = new salonlar();
             formgoster(this, salonlar);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuDagitimlar_Click(object sender, EventArgs e)
         {
             dagitimlar dagitimlar = new dagitimlar();
             formgoster(this, dagitimlar);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuTanitimlar_Click(object sender, EventArgs e)
         {
             tanimlamalar tanimlamalar = new tanimlamalar();
             formgoster(this, tanimlamalar);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuLisanslama_Click(object sender, EventArgs e)
         {
             Lisanslama lisanslama = new Lisanslama();
             formgoster(this, lisanslama);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuKullanim_Click(object sender, EventArgs e)
         {
             Nasilkullanilir nasilkullanilir = new Nasilkullanilir();
             formgoster(this, nasilkullanilir);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuHakkinda_Click(object sender, EventArgs e)
         {
             Hakkinda hakkinda = new Hakkinda();
             formgoster(this, hakkinda);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
             OkulSinav.frmDersler sdfd = new OkulSinav.frmDersler();
             formgoster(this, sdfd);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void anasayfa_Load(object sender, EventArgs e)
         {
             if (Process.GetProcessesByName("zzzmaster").Length > 1)
@@ -157,7 +146,6 @@ namespace SinavDagitimProgramiv2
             menuOgrenciler_Click(null, null);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menu_ItemAdded(object sender, ToolStripItemEventArgs e)
         {
             if (e.Item.Text == "")
@@ -166,7 +154,6 @@ namespace SinavDagitimProgramiv2
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void lisanskontrol()
         {
             using (SQLiteConnection CN = new SQLiteConnection(cs))
@@ -196,7 +183,6 @@ namespace SinavDagitimProgramiv2
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string adisoyadikisalt(string adisoyadi)
         {
             int adisoyadiuzunluk = adisoyadi.Length;
@@ -204,7 +190,6 @@ namespace SinavDagitimProgramiv2
             return adisoyadi;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string MD5Sifrele(string sifrelenecekMetin)
         {
             MD5CryptoServiceProvider mD5 = new MD5CryptoServiceProvider();
@@ -218,7 +203,6 @@ namespace SinavDagitimProgramiv2
             return strBuilder.ToString();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -228,7 +212,6 @@ namespace SinavDagitimProgramiv2
             base.Dispose(disposing);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(anasayfa));

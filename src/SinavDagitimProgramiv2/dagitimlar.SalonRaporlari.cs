@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.IO;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using iTextSharp;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -13,7 +12,6 @@ namespace SinavDagitimProgramiv2
 {
     public partial class dagitimlar : Form
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String[] oturanibul(String dagitimid, String salonid, String sirano)
         {
             using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
@@ -57,7 +55,6 @@ namespace SinavDagitimProgramiv2
 
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnSalonPlanları_Click(object sender, EventArgs e)
         {
             // Column 1 holds the selection checkbox for rooms. If nothing is selected, no PDF is
@@ -183,7 +180,6 @@ namespace SinavDagitimProgramiv2
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnsalonlisteleri_Click(object sender, EventArgs e)
         {
             if (secimvarmi(dgraporSalonlar, 1))
@@ -347,7 +343,6 @@ namespace SinavDagitimProgramiv2
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnSinifListesi_Click(object sender, EventArgs e)
         {
             // For class lists, the selection checkbox is in column 0, while in the room grid it is
@@ -460,7 +455,6 @@ namespace SinavDagitimProgramiv2
 
 
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private bool secimvarmi(DataGridView dg, int secimcol)
         {
             bool islemsonuc = false;
@@ -479,7 +473,6 @@ namespace SinavDagitimProgramiv2
 
             return islemsonuc;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void komplesec(DataGridView dg, int secimcol, CheckBox chekim)
         {
             foreach (DataGridViewRow rowok in dg.Rows)
@@ -491,7 +484,6 @@ namespace SinavDagitimProgramiv2
         }
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private PdfPCell cellgoster(string text, string konum)
         {
 
@@ -516,7 +508,6 @@ namespace SinavDagitimProgramiv2
             return xhucre;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private PdfPCell cellkucuk(string text, string konum)
         {
 
