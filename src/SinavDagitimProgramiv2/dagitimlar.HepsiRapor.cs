@@ -69,16 +69,16 @@ namespace SinavDagitimProgramiv2
                         // The header row is filled by a 4 column cell plus a 3 column cell,
                         // matching the 7 columns of the table.
                         PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "BOLD");
-                        cell.Border = 0;
+                        cell.Border = Rectangle.NO_BORDER;
                         cell.Colspan = 4;
                         table.AddCell(cell);
                         PdfPCell cell2 = cellgoster(dateTarih.Value.ToString("dd/MM/yyyy") + "     " + txtDagitimAdi.Text, "BOLD");
                         cell2.Colspan = 3;
-                        cell2.Border = 0;
+                        cell2.Border = Rectangle.NO_BORDER;
                         table.AddCell(cell2);
                         PdfPCell cell3 = cellgoster(dgrv.Cells[2].Value.ToString() + " NOLU SALON SINAV LİSTESİ", "UNDERLINE");
                         cell3.Colspan = 7;
-                        cell3.HorizontalAlignment = 1;
+                        cell3.HorizontalAlignment = Element.ALIGN_CENTER;
                         table.AddCell(cell3);
                         table.AddCell(cellgoster("Sıra", "UNDERLINE"));
                         table.AddCell(cellgoster("No", "UNDERLINE"));
@@ -128,13 +128,13 @@ namespace SinavDagitimProgramiv2
                         ayr = ayr.Trim(',');
                         PdfPCell cell4 = cellgoster(ayr, "BOLD");
                         cell4.Colspan = 7;
-                        cell4.HorizontalAlignment = 1;
+                        cell4.HorizontalAlignment = Element.ALIGN_CENTER;
                         table.AddCell(cell4);
                         PdfPCell cell5 = cellgoster("Gözetmen : " + ogretmenadi(txtDagitimId.Text, dgrv.Cells[0].Value.ToString()), "UNDERLINE");
                         cell5.Colspan = 7;
-                        cell5.Border = 0;
+                        cell5.Border = Rectangle.NO_BORDER;
                         cell5.Padding = 40f;
-                        cell5.HorizontalAlignment = 1;
+                        cell5.HorizontalAlignment = Element.ALIGN_CENTER;
                         table.AddCell(cell5);
                         document.Add(table);
                         lisansetiket(writer, document);
@@ -151,15 +151,15 @@ namespace SinavDagitimProgramiv2
                 PdfPTable table4 = new PdfPTable(2);
                 table4.WidthPercentage = 100;
                 PdfPCell cell6 = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "BOLD");
-                cell6.Border = 0;
+                cell6.Border = Rectangle.NO_BORDER;
                 table4.AddCell(cell6);
                 PdfPCell cell7 = cellgoster(dateTarih.Value.ToString("dd/MM/yyyy") + "     " + txtDagitimAdi.Text, "BOLD");
-                cell7.Border = 0;
+                cell7.Border = Rectangle.NO_BORDER;
                 table4.AddCell(cell7);
                 PdfPCell cell8 = cellgoster(dgrv.Cells[2].Value.ToString() + " No'lu Sınav Yer Örgüsü", "UNDERLINE");
                 cell8.Colspan = 2;
-                cell8.HorizontalAlignment = 1;
-                cell8.Border = 0;
+                cell8.HorizontalAlignment = Element.ALIGN_CENTER;
+                cell8.Border = Rectangle.NO_BORDER;
                 cell8.Padding = 10;
                 table4.AddCell(cell8);
                 document.Add(table4);
@@ -192,9 +192,9 @@ namespace SinavDagitimProgramiv2
                                 // ratio, to match the fixed 40 point cell height.
                                 resim.ScaleToFit(40f, 40f);
                                 PdfPCell cell9 = new PdfPCell(resim);
-                                cell9.Border = 0;
+                                cell9.Border = Rectangle.NO_BORDER;
                                 cell9.FixedHeight = 40f;
-                                cell9.HorizontalAlignment = 1;
+                                cell9.HorizontalAlignment = Element.ALIGN_CENTER;
                                 PdfPTable temp2 = new PdfPTable(1);
                                 temp2.AddCell(cell9);
                                 temp2.AddCell(cellgoster(i + "-" + yerbilgisi[0] + "-" + yerbilgisi[1] + "-" + yerbilgisi[2], "UNDERLINE"));
@@ -253,7 +253,7 @@ namespace SinavDagitimProgramiv2
                                         PdfContentByte huh = writer.DirectContent;
                                         huh.BeginText();
                                         huh.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8.0F);
-                                        huh.ShowTextAligned(2, "", 0.0f, 0.0f, 0);
+                                        huh.ShowTextAligned(Element.ALIGN_RIGHT, "", 0.0f, 0.0f, 0);
                                         huh.EndText();
                                         continue;
                                     }
@@ -304,17 +304,17 @@ namespace SinavDagitimProgramiv2
             table.SetWidths(widths);
             table.LockedWidth = true;
             PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "BOLD");
-            cell.Border = 0;
+            cell.Border = Rectangle.NO_BORDER;
             cell.Colspan = 2;
             cell.SetLeading(1f, 1f);
             table.AddCell(cell);
             PdfPCell cell2 = cellgoster(dateTarih.Value.ToString("dd/MM/yyyy") + "     " + txtDagitimAdi.Text, "BOLD");
             cell2.Colspan = 1;
-            cell2.Border = 0;
+            cell2.Border = Rectangle.NO_BORDER;
             table.AddCell(cell2);
             PdfPCell cell3 = cellgoster("GÖZETMEN LİSTESİ", "UNDERLINE");
             cell3.Colspan = 3;
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             table.AddCell(cell3);
             table.AddCell(cellgoster("Sıra", "UNDERLINE"));
             table.AddCell(cellgoster("No", "UNDERLINE"));

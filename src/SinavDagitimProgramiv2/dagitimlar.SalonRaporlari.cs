@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
@@ -79,15 +78,15 @@ namespace SinavDagitimProgramiv2
                         PdfPTable test = new PdfPTable(2);
                         test.WidthPercentage = 100;
                         PdfPCell hedeftekst = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "sol");
-                        hedeftekst.Border = 0;
+                        hedeftekst.Border = Rectangle.NO_BORDER;
                         test.AddCell(hedeftekst);
                         PdfPCell tarih = cellgoster(dateTarih.Value.ToString("dd.MM.yyyy") + " Tarihli " + txtDagitimAdi.Text, "sag");
-                        tarih.Border = 0;
+                        tarih.Border = Rectangle.NO_BORDER;
                         test.AddCell(tarih);
                         PdfPCell cell = cellgoster(r.Cells[2].Value.ToString() + " NOLU SALONUN OTURMA DÜZENİ PLANI", "orta");
                         cell.Colspan = 2;
-                        cell.HorizontalAlignment = 1;
-                        cell.Border = 0;
+                        cell.HorizontalAlignment = Element.ALIGN_CENTER;
+                        cell.Border = Rectangle.NO_BORDER;
                         cell.Padding = 10;
 
 
@@ -128,9 +127,9 @@ namespace SinavDagitimProgramiv2
                                         gif.ScaleToFit(40, 40);
                                         
                                         PdfPCell hucre = new PdfPCell(gif);
-                                        hucre.Border = 0;
+                                        hucre.Border = Rectangle.NO_BORDER;
                                         hucre.FixedHeight = 40;
-                                        hucre.HorizontalAlignment = 1;
+                                        hucre.HorizontalAlignment = Element.ALIGN_CENTER;
                                         PdfPTable imagetable = new PdfPTable(1);
                                         imagetable.AddCell(hucre);
                                         imagetable.AddCell(cellgoster(oturanno.ToString() + " " + oturanlar[0] + " " + oturanlar[1] + " " + oturanlar[2], "orta"));
@@ -223,7 +222,7 @@ namespace SinavDagitimProgramiv2
 
                                 table.LockedWidth = true;
                                 PdfPCell hedeftekst = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "sol");
-                                hedeftekst.Border = 0;
+                                hedeftekst.Border = Rectangle.NO_BORDER;
                                 // The header row splits 4 + 3 = 7 cells, which fills one full row
                                 // of the seven-column table before the title row.
                                 hedeftekst.Colspan = 4;
@@ -231,12 +230,12 @@ namespace SinavDagitimProgramiv2
 
                                 PdfPCell tarih = cellgoster(dateTarih.Value.ToString("dd.MM.yyyy") + " Tarihli " + txtDagitimAdi.Text, "sag");
                                 tarih.Colspan = 3;
-                                tarih.Border = 0;
+                                tarih.Border = Rectangle.NO_BORDER;
                                 table.AddCell(tarih);
 
                                 PdfPCell cell = cellgoster(r.Cells[2].Value.ToString() + " NOLU SALONUN YOKLAMA ÇİZELGESİ", "orta");
                                 cell.Colspan = 7;
-                                cell.HorizontalAlignment = 1;
+                                cell.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table.AddCell(cell);
                                 table.AddCell(cellgoster("Sıra No", "orta"));
                                 table.AddCell(cellgoster("Ders Kodu", "orta"));
@@ -300,15 +299,15 @@ namespace SinavDagitimProgramiv2
                                 PdfPCell tablotkonu = cellgoster(eksik, "sol");
 
                                 tablotkonu.Colspan = 7;
-                                tablotkonu.HorizontalAlignment = 1;
+                                tablotkonu.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table.AddCell(tablotkonu);
                                 // The supervising teacher is looked up per distribution and room,
                                 // using the same ids as the student query.
                                 PdfPCell sinifogretmen = cellgoster("YOKLAMA SINIFI ÖĞRETMENİ \n"+ ogretmenadi(txtDagitimId.Text, r.Cells[0].Value.ToString()), "orta");
                                 sinifogretmen.Colspan = 7;
-                                sinifogretmen.Border = 0;
+                                sinifogretmen.Border = Rectangle.NO_BORDER;
                                 sinifogretmen.Padding = 40f;
-                                sinifogretmen.HorizontalAlignment = 1;
+                                sinifogretmen.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table.AddCell(sinifogretmen);
                                 doc.Add(table);
                                 lisansetiket(pdfWriter, doc);
@@ -386,7 +385,7 @@ namespace SinavDagitimProgramiv2
 
                                 table.LockedWidth = true;
                                 PdfPCell hedeftekst = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "sol");
-                                hedeftekst.Border = 0;
+                                hedeftekst.Border = Rectangle.NO_BORDER;
                                 hedeftekst.Colspan = 3;
                                 // Leading is set to 1 point plus 1 times the font size, which
                                 // tightens the header cell compared with the 1.5 factor cellgoster
@@ -396,12 +395,12 @@ namespace SinavDagitimProgramiv2
 
                                 PdfPCell tarih = cellgoster(dateTarih.Value.ToString("dd.MM.yyyy") + " Tarihli " + txtDagitimAdi.Text, "sag");
                                 tarih.Colspan = 2;
-                                tarih.Border = 0;
+                                tarih.Border = Rectangle.NO_BORDER;
                                 table.AddCell(tarih);
 
                                 PdfPCell cell = cellgoster(r.Cells[1].Value.ToString() + " " + r.Cells[2].Value.ToString() + " sınıfı için sınav giriş tutanağı.", "orta");
                                 cell.Colspan = 5;
-                                cell.HorizontalAlignment = 1;
+                                cell.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table.AddCell(cell);
                                 table.AddCell(cellgoster("Sıra No", "orta"));
                                 table.AddCell(cellgoster("Okul No", "orta"));
@@ -498,9 +497,9 @@ namespace SinavDagitimProgramiv2
             PdfPCell xhucre = new PdfPCell(new Phrase(text, normalfont));
 
             // Any konum other than "orta", "sol" or "sag" leaves iText's default alignment.
-            if (konum == "orta") xhucre.HorizontalAlignment = 1;
-            if (konum == "sol") xhucre.HorizontalAlignment = 0;
-            if (konum == "sag") xhucre.HorizontalAlignment = 2;
+            if (konum == "orta") xhucre.HorizontalAlignment = Element.ALIGN_CENTER;
+            if (konum == "sol") xhucre.HorizontalAlignment = Element.ALIGN_LEFT;
+            if (konum == "sag") xhucre.HorizontalAlignment = Element.ALIGN_RIGHT;
             xhucre.Padding = 2.0f;
             // The leading is 1.5 times the font size with no fixed part, which gives multi-line
             // cells such as the teacher signature block extra spacing.
@@ -520,9 +519,9 @@ namespace SinavDagitimProgramiv2
 
 
 
-            if (konum == "orta") xhucre.HorizontalAlignment = 1;
-            if (konum == "sol") xhucre.HorizontalAlignment = 0;
-            if (konum == "sag") xhucre.HorizontalAlignment = 2;
+            if (konum == "orta") xhucre.HorizontalAlignment = Element.ALIGN_CENTER;
+            if (konum == "sol") xhucre.HorizontalAlignment = Element.ALIGN_LEFT;
+            if (konum == "sag") xhucre.HorizontalAlignment = Element.ALIGN_RIGHT;
             xhucre.Padding = 2.0f;
             return xhucre;
         }

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -325,7 +324,7 @@ Where Atamalar.dagitim_id = @DagitimId and Atamalar.sinif_id = @SinifAdi order b
                                         table.AddCell(cellgoster(uclu, "birinci"));
 
                                         PdfPCell c1 = cellgoster("Öğrencinin sınav salonundan çıkınca kâğıdı teslim edip sınav çıkış imzasını attıktan sonra salonu terk etmesi gerekir.  Belgede ki adınızın yanlış olması halinde gözetmeninize bildirip sınav salonunda değiştirmesini isteyiniz. Yanlış numara ile yapılan sınavlarda sınav geçerliliği ortadan kalkmaktadır.  Sınavda kullanacağınız dışında tüm eşyalarınızı sınav salonuna bırakınız. Sınav alanında ki aracınızıda en geç 15 dak önce park ederek sınav çıkış işlemlerinde sınav alanını terk ediniz.   Sınav bitiminde aracınızı sınav alanından 5 dak içinde çıkartınız. Geç park etmek sizi gez bilgisayar kaydına almayacaktır.  Sınavdan çıkınca ceplerinizde kesinlikle kararma danışmanlık editoryel soru cevaplı kitap bulundurmayınız. Bu türden yayınları sınava gitseniz bile derstanesinde kendi sitemizde eğitim planlarını kullanarak hazırlayın. Sınav yaptığımız salonları bir bez parça tutar. Yanınızda getirebileceğiniz tek şey bir su şişesi ve bir serinletici silgi ile tükenmez ve kurşun kalemlerden oluşan seti kullanınız. Belgenizin tipi A4 standardları ile basımıştır. B5 gibi farklı taneciklerde oluşan kağıt tipleri bizim arka sayfamıza ekleme yapmak zorunda kalmanıza neden olmakta. Ellerinizde ki belgeler değiştirilebilir.  Belgelerde bir değişikliğe yapsanız bile T.Ç. Milli Eğitim Bakanlığı tarafından imza altına alınarak söz konusu programa aktarıldığınızda iptal olacaktır.  Yapılan tüm harcamalar sınav evrak bedeli hesaba aktarılacaktır. Davranış bozukluğu yapanların sınav belgelerinin geçerliliği yoktur. Yedek kâğıt taşınmakta olup sınav girişimi görülen öğretmen adayları bilgisayar kaydına geçilmektedir. Selsafen eğitim fakültesi müdürlüğü.", "lisans");
-                                        c1.Border = 0;
+                                        c1.Border = Rectangle.NO_BORDER;
                                         // The notice spans all three columns, so it takes a full
                                         // row after each student's three cells and keeps the table
                                         // rows aligned.

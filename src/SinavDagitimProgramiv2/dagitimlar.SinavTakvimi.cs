@@ -85,17 +85,17 @@ namespace SinavDagitimProgramiv2
             table.TotalWidth = 550f;
             table.LockedWidth = true;
             PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.Get(14560));
-            cell.Border = 0;
+            cell.Border = Rectangle.NO_BORDER;
             cell.Colspan = salonsayisi - 1;
             cell.SetLeading(1f, 1f);
             table.AddCell(cell);
             PdfPCell cell1 = cellgoster(dateTarih.Value.ToString(LocalStringTable.StringLookup.Get(14476)) + LocalStringTable.StringLookup.Get(16382) + txtDagitimAdi.Text, LocalStringTable.StringLookup.Get(16390));
             cell1.Colspan = 2;
-            cell1.Border = 0;
+            cell1.Border = Rectangle.NO_BORDER;
             table.AddCell(cell1);
             PdfPCell cell2 = cellgoster(LocalStringTable.StringLookup.Get(18680), LocalStringTable.StringLookup.Get(14742));
             cell2.Colspan = salonsayisi + 1;
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             table.AddCell(cell2);
             table.AddCell(cellgoster(LocalStringTable.StringLookup.Get(18712), LocalStringTable.StringLookup.Get(14560)));
             foreach (object o in salonlar)
@@ -169,13 +169,13 @@ namespace SinavDagitimProgramiv2
                                 table.TotalWidth = 800f;
                                 table.LockedWidth = true;
                                 PdfPCell cell = cellgoster(anasayfa.okultanimi[0] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[1] + LocalStringTable.StringLookup.Get(14450) + anasayfa.okultanimi[2], LocalStringTable.StringLookup.Get(14742));
-                                cell.Border = 0;
+                                cell.Border = Rectangle.NO_BORDER;
                                 cell.Colspan = sinifad;
                                 cell.SetLeading(1f, 1f);
                                 table.AddCell(cell);
                                 PdfPCell cell1 = cellgoster(dr[0].ToString() + LocalStringTable.StringLookup.Get(19334), LocalStringTable.StringLookup.Get(14742));
                                 cell1.Colspan = sinifad;
-                                cell1.HorizontalAlignment = 1;
+                                cell1.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table.AddCell(cell1);
                                 table.AddCell(cellgoster(LocalStringTable.StringLookup.Get(19386), LocalStringTable.StringLookup.Get(14560)));
                                 string[] subeliste = subeler(dr[0].ToString(), sinifad - 1);
