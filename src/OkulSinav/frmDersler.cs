@@ -165,9 +165,8 @@ namespace OkulSinav
 
 		private void btnSil_Click(object sender, EventArgs e)
 		{
-			DialogResult dialogResult = DialogResult.None;
 			// The default button is No, so pressing Enter does not delete.
-			dialogResult = MessageBox.Show(LocalStringTable.StringLookup.Get(510), LocalStringTable.StringLookup.Get(568), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+			DialogResult dialogResult = MessageBox.Show(LocalStringTable.StringLookup.Get(510), LocalStringTable.StringLookup.Get(568), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 			if (dialogResult == DialogResult.Yes)
 			{
 				using (SQLiteConnection sQLiteConnection = new SQLiteConnection(anasayfa.cs))
@@ -290,8 +289,7 @@ namespace OkulSinav
 		{
 			if (dgDersList.Rows.Count > 0)
 			{
-				DialogResult dialogResult = DialogResult.None;
-				dialogResult = MessageBox.Show(LocalStringTable.StringLookup.Get(510), LocalStringTable.StringLookup.Get(568), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+				DialogResult dialogResult = MessageBox.Show(LocalStringTable.StringLookup.Get(510), LocalStringTable.StringLookup.Get(568), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 				// If the file is already gone, nothing is deleted and no message is shown.
 				if (dialogResult == DialogResult.Yes && File.Exists(LocalStringTable.StringLookup.Get(136) + dgDersList.SelectedRows[0].Cells[0].Value.ToString() + LocalStringTable.StringLookup.Get(158)))
 				{

@@ -38,8 +38,7 @@ namespace SinavDagitimProgramiv2
 
         private void formgoster(Form aform, Form yform)
         {
-            int z = aform.MdiChildren.Length;
-            if (z > 0)
+            if (aform.MdiChildren.Length > 0)
             {
                 foreach (Form form in aform.MdiChildren)
                 {
@@ -185,8 +184,7 @@ namespace SinavDagitimProgramiv2
 
         public static string adisoyadikisalt(string adisoyadi)
         {
-            int adisoyadiuzunluk = adisoyadi.Length;
-            if (adisoyadiuzunluk > 30) adisoyadi = adisoyadi.Substring(0, 30) + "...";
+            if (adisoyadi.Length > 30) adisoyadi = adisoyadi.Substring(0, 30) + "...";
             return adisoyadi;
         }
 

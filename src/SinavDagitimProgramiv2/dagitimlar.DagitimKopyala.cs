@@ -256,7 +256,7 @@ namespace SinavDagitimProgramiv2
                         cmd2.ExecuteNonQuery();
                         // The new exam's row id is read right after the insert on the same
                         // connection.
-                        sinavid = int.Parse(con.LastInsertRowId.ToString());
+                        sinavid = Convert.ToInt32(con.LastInsertRowId);
                     }
                 }
                 // LIMIT 1 means at most one bilgi row is copied, and its columns are taken by

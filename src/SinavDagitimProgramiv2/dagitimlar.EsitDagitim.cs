@@ -36,7 +36,7 @@ namespace SinavDagitimProgramiv2
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_adi", txtDagitimAdiEkle.Text);
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_tarihi", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     sqlite_cmd.ExecuteNonQuery();
-                    s_id = Int32.Parse(sqlite_datareader.LastInsertRowId.ToString());
+                    s_id = Convert.ToInt32(sqlite_datareader.LastInsertRowId);
                 }
             }
             //salonları oluşturalım..!!
@@ -87,7 +87,7 @@ namespace SinavDagitimProgramiv2
             // one more seat, so halls grow evenly. Example: halls of 30, 30 and 20 with 70
             // students reach 20/20/20 after 20 passes, and the last 10 go to the first two halls,
             // ending at 25/25/20.
-            while (true == true)
+            while (true)
             {
                 foreach (DataGridViewRow dgrd1 in dgSalonEkle.Rows)
                 {
@@ -268,8 +268,7 @@ namespace SinavDagitimProgramiv2
 
         private void button7_Click(object sender, EventArgs e)
         {
-            DialogResult dr = new DialogResult();
-            dr = MessageBox.Show("Seçilen Dağıtım Silinecektir !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dr = MessageBox.Show("Seçilen Dağıtım Silinecektir !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
                 using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
@@ -495,8 +494,7 @@ namespace SinavDagitimProgramiv2
 
         private void btnDegisimiOnayla_Click(object sender, EventArgs e)
         {
-            DialogResult dr = new DialogResult();
-            dr = MessageBox.Show("Seçtiğiniz Salon ya da öğrencileri değiştirmek üzeresiniz !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dr = MessageBox.Show("Seçtiğiniz Salon ya da öğrencileri değiştirmek üzeresiniz !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
                 using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))

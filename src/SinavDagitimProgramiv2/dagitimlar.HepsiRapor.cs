@@ -106,20 +106,16 @@ namespace SinavDagitimProgramiv2
                             }
                         }
                         string ayr = "";
-                        using (SQLiteConnection yz = new SQLiteConnection(anasayfa.cs))
+                        using (SQLiteCommand yzc = new SQLiteCommand("select distinct ogrenciler.sinav, dagbilgileri.sinif_id from dagitimlar,salonogrenciler dagbilgileri,ogrenciler where dagitimlar.dagitim_id=@dagitimid and dagbilgileri.salon_id=@salon and dagitimlar.dagitim_id = dagbilgileri.dagitim_id and ogrenciler.id = dagbilgileri.ogrenci_no", baglan))
                         {
-                            yz.Open();
-                            using (SQLiteCommand yzc = new SQLiteCommand("select distinct ogrenciler.sinav, dagbilgileri.sinif_id from dagitimlar,salonogrenciler dagbilgileri,ogrenciler where dagitimlar.dagitim_id=@dagitimid and dagbilgileri.salon_id=@salon and dagitimlar.dagitim_id = dagbilgileri.dagitim_id and ogrenciler.id = dagbilgileri.ogrenci_no", baglan))
+                            yzc.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
+                            yzc.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
+                            using (SQLiteDataReader yzo = yzc.ExecuteReader())
                             {
-                                yzc.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
-                                yzc.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
-                                using (SQLiteDataReader yzo = yzc.ExecuteReader())
+                                while (yzo.Read())
                                 {
-                                    while (yzo.Read())
-                                    {
-                                        string[] sinavbilgileri = sinavbilgi(yzo[0].ToString());
-                                        ayr += "(" + sinavbilgileri[0] + "-" + sinavbilgileri[1] + ")[Sınıf:" + yzo[1].ToString() + "] ,";
-                                    }
+                                    string[] sinavbilgileri = sinavbilgi(yzo[0].ToString());
+                                    ayr += "(" + sinavbilgileri[0] + "-" + sinavbilgileri[1] + ")[Sınıf:" + yzo[1].ToString() + "] ,";
                                 }
                             }
                         }
@@ -182,7 +178,7 @@ namespace SinavDagitimProgramiv2
                             // One query runs per seat. Element 3 names the photo file, and an
                             // empty element 0 marks an unused seat.
                             string[] yerbilgisi = oturanibul(txtDagitimId.Text, dgrv.Cells[0].Value.ToString(), i.ToString());
-                            string resimadresi = System.Windows.Forms.Application.StartupPath + @"\resimler\" + yerbilgisi[3].ToString() + ".jpg";
+                            string resimadresi = System.Windows.Forms.Application.StartupPath + @"\resimler\" + yerbilgisi[3] + ".jpg";
                             // When there is no photo the seat is printed as text only, so a
                             // missing file never stops the report.
                             if (File.Exists(resimadresi))
@@ -360,9 +356,8 @@ namespace SinavDagitimProgramiv2
         {
             // DataGridView' daki tüm satırları silme
             if (dgOgrenciEkle.Rows.Count <= 0) return;
-            DialogResult a = System.Windows.Forms.DialogResult.None;
             // The default button is No, so pressing Enter keeps the rows.
-            a = MessageBox.Show("Tüm satırları silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult a = MessageBox.Show("Tüm satırları silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (a == System.Windows.Forms.DialogResult.Yes)
             {
                 this.dgOgrenciEkle.Rows.Clear();

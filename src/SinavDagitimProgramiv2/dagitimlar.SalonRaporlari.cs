@@ -33,10 +33,9 @@ namespace SinavDagitimProgramiv2
                             // dr[9], the exam id, is passed to sinavbilgi, and its first two parts form slot 2.
                             String[] sinavbilg = sinavbilgi(dr[9].ToString());
                             oturan[0] = dr[2].ToString();
-                            int l = oturan[0].Length;
                             // Values longer than 12 characters are cut to 12 and "..." is added,
                             // so a 15-character value prints as 15 characters.
-                            if (l > 12)
+                            if (oturan[0].Length > 12)
                             {
                                 oturan[0] = oturan[0].Substring(0, 12) + "...";
                             }
@@ -117,7 +116,7 @@ namespace SinavDagitimProgramiv2
                                     // The photo is looked up as Resources/<slot 3>.jpg under the
                                     // startup folder. When the file is missing, the seat falls
                                     // back to a text-only cell.
-                                    string imagePath = System.Windows.Forms.Application.StartupPath + @"/Resources/" + oturanlar[3].ToString() + ".jpg";
+                                    string imagePath = System.Windows.Forms.Application.StartupPath + @"/Resources/" + oturanlar[3] + ".jpg";
                                     if (System.IO.File.Exists(imagePath))
                                     {
                                         iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(imagePath);
@@ -263,34 +262,29 @@ namespace SinavDagitimProgramiv2
                                     }
                                 }
                                 String eksik = "";
-                                using (SQLiteConnection myConn2 = new SQLiteConnection(anasayfa.cs))
+                                // This lists the classes with no student seated in this room
+                                // for this distribution. Their names are written under the
+                                // attendance rows.
+                                string query2 = "select siniflar.sinif,siniflar.sube from siniflar where sinif || '/' || sube not in (select ogrenciyeri.sinif_id from salonogrenciler ogrenciyeri where ogrenciyeri.dagitim_id = @dagitimid and ogrenciyeri.salon_id=@salonid)";
+                                
+                                using (SQLiteCommand cmd2 = new SQLiteCommand(query2, baglanti))
                                 {
-                                    myConn2.Open();
+                                    cmd2.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
+                                    cmd2.Parameters.AddWithValue("@salonid", r.Cells[0].Value.ToString());
 
-                                    // This lists the classes with no student seated in this room
-                                    // for this distribution. Their names are written under the
-                                    // attendance rows.
-                                    string query2 = "select siniflar.sinif,siniflar.sube from siniflar where sinif || '/' || sube not in (select ogrenciyeri.sinif_id from salonogrenciler ogrenciyeri where ogrenciyeri.dagitim_id = @dagitimid and ogrenciyeri.salon_id=@salonid)";
-                                    
-                                    using (SQLiteCommand cmd2 = new SQLiteCommand(query2, baglanti))
+                                    using (SQLiteDataReader dr2 = cmd2.ExecuteReader())
                                     {
-                                        cmd2.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
-                                        cmd2.Parameters.AddWithValue("@salonid", r.Cells[0].Value.ToString());
 
-                                        using (SQLiteDataReader dr2 = cmd2.ExecuteReader())
+                                        while (dr2.Read())
                                         {
-
-                                            while (dr2.Read())
-                                            {
-                                                String[] ad2ay = sinavbilgi(dr2[0].ToString());
-                                                // Each entry ends with ", ", so the list carries a
-                                                // trailing separator.
-                                                eksik = eksik + " " +ad2ay[0] +" "+ ad2ay[1] + "(" + dr2[1].ToString() + ")" + ", ";
-                                                
-                                                
-                                            }
-
+                                            String[] ad2ay = sinavbilgi(dr2[0].ToString());
+                                            // Each entry ends with ", ", so the list carries a
+                                            // trailing separator.
+                                            eksik = eksik + " " +ad2ay[0] +" "+ ad2ay[1] + "(" + dr2[1].ToString() + ")" + ", ";
+                                            
+                                            
                                         }
+
                                     }
                                 }
                                 // Each entry ends in ", ", so the spaces and commas at the end are
@@ -456,7 +450,6 @@ namespace SinavDagitimProgramiv2
         }
         private bool secimvarmi(DataGridView dg, int secimcol)
         {
-            bool islemsonuc = false;
             foreach (DataGridViewRow rowok in dg.Rows)
             {
                 // The method returns on the first checked row. If the grid has no rows or none are
@@ -470,7 +463,7 @@ namespace SinavDagitimProgramiv2
                 }
             }
 
-            return islemsonuc;
+            return false;
         }
         private void komplesec(DataGridView dg, int secimcol, CheckBox chekim)
         {

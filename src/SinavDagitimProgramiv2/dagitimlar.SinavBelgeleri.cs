@@ -15,8 +15,7 @@ namespace SinavDagitimProgramiv2
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = new DialogResult();
-            dialogResult = MessageBox.Show("Kaldırılsın mı ?", "İşlem onayı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dialogResult = MessageBox.Show("Kaldırılsın mı ?", "İşlem onayı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.Yes)
             {
                 using (var con = new SQLiteConnection(anasayfa.cs))
@@ -162,8 +161,7 @@ namespace SinavDagitimProgramiv2
 
         private void btngozetmentemizle_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = new DialogResult();
-            dialogResult = MessageBox.Show("Tüm salonların atamalarını silmek istediğinize emin misiniz ? - YEM 30 Haziran 2021", "İşlem onayı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dialogResult = MessageBox.Show("Tüm salonların atamalarını silmek istediğinize emin misiniz ? - YEM 30 Haziran 2021", "İşlem onayı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.Yes)
             {
                 using (var con = new SQLiteConnection(anasayfa.cs))

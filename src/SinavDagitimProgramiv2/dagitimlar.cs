@@ -22,10 +22,9 @@ namespace SinavDagitimProgramiv2
             }
             if (oo > 0)
             {
-                DialogResult soru = DialogResult.None;
                 // The default button is No, so pressing Enter cancels and returns the user to
                 // class selection.
-                soru = MessageBox.Show(oo.ToString() + " adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", "Şube Hatası", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                DialogResult soru = MessageBox.Show(oo.ToString() + " adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", "Şube Hatası", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (soru != System.Windows.Forms.DialogResult.Yes)
                 {
                     return;
@@ -50,8 +49,7 @@ namespace SinavDagitimProgramiv2
                             {
                                 while (dr.Read())
                                 {
-                                    string Cinsiyet;
-                                    Cinsiyet = dr[3].ToString() == "Erkek" ? "Erkek" : "Kız";
+                                    string Cinsiyet = dr[3].ToString() == "Erkek" ? "Erkek" : "Kız";
                                     dgOgrenciEkle.Rows.Add(new object[] { dr[0].ToString(), satir.Cells[2].Value, satir.Cells[2].FormattedValue.ToString(), dr[1].ToString() + "/" + dr[2].ToString(), dr[4].ToString(), dr[5].ToString(), Cinsiyet });
                                 }
                             }
@@ -202,9 +200,7 @@ namespace SinavDagitimProgramiv2
             // 'Erkek'.
             if (rbCinsiyetAyni.Checked == true)
             {
-                double kontrol = Double.Parse(sira.ToString());
-                double sayy = Double.Parse(siraX.ToString());
-                double sonuc = Math.Ceiling(kontrol / sayy);
+                double sonuc = Math.Ceiling((double)sira / siraX);
                 if (sonuc % 2 == 0)
                     cinsiyet = " and cinsiyet = 'Erkek' ";
                 else
@@ -323,7 +319,7 @@ namespace SinavDagitimProgramiv2
                     cmdekle.Parameters.AddWithValue("@parametre1", txtDagitimAdiEkle.Text);
                     cmdekle.Parameters.AddWithValue("@parametre2", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     cmdekle.ExecuteNonQuery();
-                    dagitimid = int.Parse(baglanti.LastInsertRowId.ToString());
+                    dagitimid = Convert.ToInt32(baglanti.LastInsertRowId);
                 }
             }
 

@@ -102,9 +102,8 @@ namespace SinavDagitimProgramiv2
         }
         private void btnSalonlarEkle_Click(object sender, EventArgs e)
         {
-            DialogResult dr = new DialogResult();
             // No is the default button, so pressing Enter does not wipe the list.
-            dr = MessageBox.Show("Mevcut Liste üzerine yazılacaktır. Devam etmek istediğinizden emin misiniz?", "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dr = MessageBox.Show("Mevcut Liste üzerine yazılacaktır. Devam etmek istediğinizden emin misiniz?", "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
           
 
@@ -259,8 +258,7 @@ namespace SinavDagitimProgramiv2
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            DialogResult dr = new DialogResult();
-            dr = MessageBox.Show("Kaydı silmek istediğinizden emin misiniz?", "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dr = MessageBox.Show("Kaydı silmek istediğinizden emin misiniz?", "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
             if (dr == DialogResult.Yes)
             {

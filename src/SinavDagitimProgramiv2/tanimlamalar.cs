@@ -149,8 +149,7 @@ namespace SinavDagitimProgramiv2
 
         private void btnOgretmenSil_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = DialogResult.None;
-            dialogResult = MessageBox.Show("Silme işlemi geri alınamayacaktır. Emin misiniz ?", "Bilgi", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dialogResult = MessageBox.Show("Silme işlemi geri alınamayacaktır. Emin misiniz ?", "Bilgi", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.Yes)
             {
                 using (SQLiteConnection conn = new SQLiteConnection(anasayfa.cs))
@@ -170,8 +169,7 @@ namespace SinavDagitimProgramiv2
 
         private void btnSeciliSil_Click(object sender, EventArgs e)
         {
-            DialogResult dialogResult = DialogResult.None;
-            dialogResult = MessageBox.Show("Silme işlemi geri alınamayacaktır. Emin misiniz ?", "Bilgi", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dialogResult = MessageBox.Show("Silme işlemi geri alınamayacaktır. Emin misiniz ?", "Bilgi", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.Yes)
             {
                 using (SQLiteConnection conn = new SQLiteConnection(anasayfa.cs))
