@@ -95,8 +95,8 @@ namespace SinavDagitimProgramiv2
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            OkulSinav.frmDersler sdfd = new OkulSinav.frmDersler();
-            formgoster(this, sdfd);
+            OkulSinav.frmDersler dersler = new OkulSinav.frmDersler();
+            formgoster(this, dersler);
         }
 
         private void anasayfa_Load(object sender, EventArgs e)

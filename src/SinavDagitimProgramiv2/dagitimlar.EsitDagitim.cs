@@ -27,16 +27,16 @@ namespace SinavDagitimProgramiv2
             });
             
             int s_id = 0;
-            using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader.Open();
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                sqlite_conn.Open();
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                 {
                     sqlite_cmd.CommandText = "insert into dagitimlar (dagitim_adi,dagitim_tarihi) values (@dagitim_adi,@dagitim_tarihi)";
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_adi", txtDagitimAdiEkle.Text);
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_tarihi", dateSinavTarih.Value.ToString("yyyy-MM-dd"));
                     sqlite_cmd.ExecuteNonQuery();
-                    s_id = Convert.ToInt32(sqlite_datareader.LastInsertRowId);
+                    s_id = Convert.ToInt32(sqlite_conn.LastInsertRowId);
                 }
             }
             //salonları oluşturalım..!!
@@ -55,11 +55,11 @@ namespace SinavDagitimProgramiv2
                 Invoke((MethodInvoker)delegate { dgrd1.Cells[7].Value = 0; });
             }
 
-            using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader.Open();
+                sqlite_conn.Open();
                 Random r = new Random();
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                 {
                     // Only the students listed now take part in this distribution, none of them seated yet.
                     sqlite_cmd.CommandText = "update ogrenciler set ogrencisinav = '0'";
@@ -104,19 +104,19 @@ namespace SinavDagitimProgramiv2
                             // offers the following seat.
                             doluluk++;
                             Invoke((MethodInvoker)delegate { dgrd1.Cells[7].Value = doluluk; });
-                            int sex = Int16.Parse(dgrd1.Cells[5].Value.ToString());
-                            int salonsinif = Int16.Parse(dgrd1.Cells[6].Value.ToString());
+                            int satirsayisi = Int16.Parse(dgrd1.Cells[5].Value.ToString());
+                            int siradakiogrenci = Int16.Parse(dgrd1.Cells[6].Value.ToString());
                             // The hall's rows and seats per desk and the seat number are passed to
                             // ogrencisec. Its first result is a student number, or "" when no
                             // student fits. Its second result, the class, is stored as sinif_id.
-                            string[] secilen = ogrencisec(salonsinif,sex,s_id, Int16.Parse(dgrd1.Cells[0].Value.ToString()),doluluk,0); // şuanki dağıtımın id'si buraya
+                            string[] secilen = ogrencisec(siradakiogrenci,satirsayisi,s_id, Int16.Parse(dgrd1.Cells[0].Value.ToString()),doluluk,0); // şuanki dağıtımın id'si buraya
 
                             if(secilen[0] != "")
                             {
-                                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                                 {
-                                    sqlite_datareader.Open();
-                                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                                    sqlite_conn.Open();
+                                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                                     {
                                         sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id)"
                                           + " values ("
@@ -170,18 +170,18 @@ namespace SinavDagitimProgramiv2
 
             // yerleşmeyen öğrenciler için işlemler !
             int yerlesmeyen = 0;
-            using (SQLiteConnection sqlite_datareader1 = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader1.Open();
+                sqlite_conn.Open();
                 // Chosen students still at ogrencidurum = 0 after the fill are treated as unplaced
                 // for this distribution.
-                using (SQLiteCommand sqlite_cmd1 = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1'", sqlite_datareader1))
+                using (SQLiteCommand sqlite_cmd1 = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1'", sqlite_conn))
                 {
-                    using (SQLiteDataReader sqlite_datareader2 = sqlite_cmd1.ExecuteReader())
+                    using (SQLiteDataReader sqlite_datareader = sqlite_cmd1.ExecuteReader())
                     {
-                        while (sqlite_datareader2.Read())
+                        while (sqlite_datareader.Read())
                         {
-                            using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader1))
+                            using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                             {
                                 sqlite_cmd.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id)"
                                   + " values ("
@@ -192,13 +192,13 @@ namespace SinavDagitimProgramiv2
                                   + "@salon_sira_no"
                                   + ")";
                                 sqlite_cmd.Parameters.AddWithValue("@dagitim_id", s_id);
-                                sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", sqlite_datareader2[0]);
+                                sqlite_cmd.Parameters.AddWithValue("@ogrenci_no", sqlite_datareader[0]);
                                 // Unplaced students are saved with salon_id 0 and sira_no 0, so
                                 // they stay linked to the distribution and can be seated later by
                                 // hand.
                                 sqlite_cmd.Parameters.AddWithValue("@salon_id", 0);
                                 sqlite_cmd.Parameters.AddWithValue("@sira_no", 0);
-                                sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", sqlite_datareader2[1]);
+                                sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", sqlite_datareader[1]);
                                 sqlite_cmd.ExecuteNonQuery();
                             }
                             yerlesmeyen++;
@@ -209,10 +209,10 @@ namespace SinavDagitimProgramiv2
             if (yerlesmeyen > 0)
             {
                 MessageBox.Show(yerlesmeyen.ToString() + " adet öğrenci yerleştirilemedi.");
-                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                 {
-                    sqlite_datareader.Open();
-                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                    sqlite_conn.Open();
+                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                     {
                         sqlite_cmd.CommandText = "update dagitimlar set dagitim_durum = 1 where dagitim_id = @dagitim_id";
                         sqlite_cmd.Parameters.AddWithValue("@dagitim_id", s_id);
@@ -271,10 +271,10 @@ namespace SinavDagitimProgramiv2
             DialogResult dr = MessageBox.Show("Seçilen Dağıtım Silinecektir !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
-                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                 {
-                    sqlite_datareader.Open();
-                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                    sqlite_conn.Open();
+                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                     {
                         // A single parameter serves both delete statements, since Parameters is
                         // not cleared between them.
@@ -304,27 +304,27 @@ namespace SinavDagitimProgramiv2
             dgraporSiniflar.Rows.Clear();
             dgToplamSiniflar.Rows.Clear();
             String sinifid = "";
-            using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader.Open();
+                sqlite_conn.Open();
                 // sum(1) counts the student rows in each class. Ordering by sinif_id keeps the
                 // three grids in the same class order.
                 using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from salonogrenciler where dagitim_id = @dagitim_id"
-                    + " group by sinif_id order by sinif_id", sqlite_datareader))
+                    + " group by sinif_id order by sinif_id", sqlite_conn))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_id", dgDagitimlar.SelectedRows[0].Cells[0].Value.ToString());
-                    using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
+                    using (SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader())
                     {
-                        while (sqlite_datareader1.Read())
+                        while (sqlite_datareader.Read())
                         {
-                            dgSiniflar.Rows.Add(new object[] { sqlite_datareader1[0].ToString(), sqlite_datareader1[1].ToString() });
-                            dgraporSiniflar.Rows.Add(new object[] { false, sqlite_datareader1[0].ToString(), sqlite_datareader1[1].ToString() });
+                            dgSiniflar.Rows.Add(new object[] { sqlite_datareader[0].ToString(), sqlite_datareader[1].ToString() });
+                            dgraporSiniflar.Rows.Add(new object[] { false, sqlite_datareader[0].ToString(), sqlite_datareader[1].ToString() });
                             // The query is grouped by sinif_id, so every row brings a new class
                             // and dgToplamSiniflar gets each class once with an empty total.
-                            if (sinifid != sqlite_datareader1[0].ToString())
+                            if (sinifid != sqlite_datareader[0].ToString())
                             {
-                                dgToplamSiniflar.Rows.Add(new object[] { sqlite_datareader1[0].ToString(), "" });
-                                sinifid = sqlite_datareader1[0].ToString();
+                                dgToplamSiniflar.Rows.Add(new object[] { sqlite_datareader[0].ToString(), "" });
+                                sinifid = sqlite_datareader[0].ToString();
                             }
                         }
                     }
@@ -339,18 +339,18 @@ namespace SinavDagitimProgramiv2
         private void dagitimlistelesinifguncelle()
         {
             dgSiniflar.Rows.Clear();
-            using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader.Open();
+                sqlite_conn.Open();
                 using (SQLiteCommand sqlite_cmd = new SQLiteCommand("select sinif_id,sum(1) as sayı from salonogrenciler where dagitim_id = @dagitim_id"
-                    + yerlesmeyen + " group by sinif_id order by sinif_id", sqlite_datareader))
+                    + yerlesmeyen + " group by sinif_id order by sinif_id", sqlite_conn))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@dagitim_id", dgDagitimlar.SelectedRows[0].Cells[0].Value.ToString());
-                    using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
+                    using (SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader())
                     {
-                        while (sqlite_datareader1.Read())
+                        while (sqlite_datareader.Read())
                         {
-                            dgSiniflar.Rows.Add(new object[] { sqlite_datareader1[0].ToString(), sqlite_datareader1[1].ToString() });
+                            dgSiniflar.Rows.Add(new object[] { sqlite_datareader[0].ToString(), sqlite_datareader[1].ToString() });
                         }
                     }
                 }
@@ -397,22 +397,22 @@ namespace SinavDagitimProgramiv2
             if (pnlDegistir.Visible == true)
             {
                 IList<MyDersList> items = new List<MyDersList>();
-                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                 {
-                    sqlite_datareader.Open();
+                    sqlite_conn.Open();
                     // The halls of the distribution are those its seats name. Rows with an empty hall
                     // name are skipped.
                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT sc.salon_id AS salonid,s.salon_adi AS salon_adi " +
                         " FROM salonlar s INNER JOIN salonogrenciler sc ON sc.salon_id = s.id WHERE sc.dagitim_id = @dagitim_id" +
-                        " GROUP BY sc.salon_id,s.salon_adi ORDER BY salon_adi", sqlite_datareader))
+                        " GROUP BY sc.salon_id,s.salon_adi ORDER BY salon_adi", sqlite_conn))
                     {
                         sqlite_cmd.Parameters.AddWithValue("@dagitim_id", txtDagitimId.Text);
-                        using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
+                        using (SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader())
                         {
-                            while (sqlite_datareader1.Read())
+                            while (sqlite_datareader.Read())
                             {
-                                if (sqlite_datareader1[1].ToString() != "")
-                                    items.Add(new MyDersList() { id = int.Parse(sqlite_datareader1[0].ToString()), name = sqlite_datareader1[1].ToString() });
+                                if (sqlite_datareader[1].ToString() != "")
+                                    items.Add(new MyDersList() { id = int.Parse(sqlite_datareader[0].ToString()), name = sqlite_datareader[1].ToString() });
                             }
                         }
                     }
@@ -432,19 +432,19 @@ namespace SinavDagitimProgramiv2
             IList<MyDersList> items = new List<MyDersList>();
             int koltukSayisi = 0;
             dgSiraDegistir.Rows.Clear();
-            using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
             {
-                sqlite_datareader.Open();
+                sqlite_conn.Open();
                 // The hall capacity decides how many seat rows are listed. An unknown hall leaves
                 // koltukSayisi at 0 and the grid empty.
-                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT kapasite FROM salonlar WHERE id = @salon_id order by salon_adi", sqlite_datareader))
+                using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT kapasite FROM salonlar WHERE id = @salon_id order by salon_adi", sqlite_conn))
                 {
                     sqlite_cmd.Parameters.AddWithValue("@salon_id", cbSalon.SelectedValue);
-                    using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
+                    using (SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader())
                     {
-                        if (sqlite_datareader1.Read())
+                        if (sqlite_datareader.Read())
                         {
-                            koltukSayisi = int.Parse(sqlite_datareader1[0].ToString());
+                            koltukSayisi = int.Parse(sqlite_datareader[0].ToString());
                         }
 
                     }
@@ -462,26 +462,26 @@ namespace SinavDagitimProgramiv2
                 String sahsiSiraNo = cbSalon.SelectedValue.ToString();
                 String ogrGercekSiraNo = "";
                 String sinifid = "";
-                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                 {
-                    sqlite_datareader.Open();
+                    sqlite_conn.Open();
                     using (SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT sc.dagitim_id,s.adi || ' ' || s.soyadi,sc.sinif_id,s.no,sc.ogrenci_no,sc.salon_id,sc.sinif_id,sc.rowid"
                         + " FROM salonogrenciler sc INNER JOIN ogrenciler s ON s.id = sc.ogrenci_no "
-                        + " WHERE sc.dagitim_id = @dagitim_id and sc.salon_id = @salon_id and sc.salon_sira_no = @salon_sira_no order by sc.salon_sira_no", sqlite_datareader))
+                        + " WHERE sc.dagitim_id = @dagitim_id and sc.salon_id = @salon_id and sc.salon_sira_no = @salon_sira_no order by sc.salon_sira_no", sqlite_conn))
                     {
                         sqlite_cmd.Parameters.AddWithValue("@dagitim_id", txtDagitimId.Text);
                         sqlite_cmd.Parameters.AddWithValue("@salon_id", cbSalon.SelectedValue);
                         sqlite_cmd.Parameters.AddWithValue("@salon_sira_no", x);
-                        using (SQLiteDataReader sqlite_datareader1 = sqlite_cmd.ExecuteReader())
+                        using (SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader())
                         {
-                            if (sqlite_datareader1.Read())
+                            if (sqlite_datareader.Read())
                             {
-                                adi = sqlite_datareader1[1].ToString();
-                                siniff = sqlite_datareader1[3].ToString() + " - " + sqlite_datareader1[2].ToString();
-                                ogrenciNo = sqlite_datareader1[4].ToString();
-                                sahsiSiraNo = sqlite_datareader1[5].ToString();
-                                sinifid = sqlite_datareader1[6].ToString();
-                                ogrGercekSiraNo = sqlite_datareader1[7].ToString();
+                                adi = sqlite_datareader[1].ToString();
+                                siniff = sqlite_datareader[3].ToString() + " - " + sqlite_datareader[2].ToString();
+                                ogrenciNo = sqlite_datareader[4].ToString();
+                                sahsiSiraNo = sqlite_datareader[5].ToString();
+                                sinifid = sqlite_datareader[6].ToString();
+                                ogrGercekSiraNo = sqlite_datareader[7].ToString();
                             }
                         }
                     }
@@ -497,10 +497,10 @@ namespace SinavDagitimProgramiv2
             DialogResult dr = MessageBox.Show("Seçtiğiniz Salon ya da öğrencileri değiştirmek üzeresiniz !", "Dikkat !", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
-                using (SQLiteConnection sqlite_datareader = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection sqlite_conn = new SQLiteConnection(anasayfa.cs))
                 {
-                    sqlite_datareader.Open();
-                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_datareader))
+                    sqlite_conn.Open();
+                    using (SQLiteCommand sqlite_cmd = new SQLiteCommand(sqlite_conn))
                     {
 
                         // Cells 3 to 7 of the student row are the number, hall id, seat, seat row and

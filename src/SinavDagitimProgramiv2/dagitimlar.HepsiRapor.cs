@@ -20,10 +20,10 @@ namespace SinavDagitimProgramiv2
         {
             // sinavkontrol returns the names of unsaved exams, so an empty string means every exam
             // is saved and printing may go on.
-            string z = sinavkontrol();
-            if (z != "")
+            string eksiksinavlar = sinavkontrol();
+            if (eksiksinavlar != "")
             {
-                MessageBox.Show("Lütfen önce şu sınavları kaydedin : " + z);
+                MessageBox.Show("Lütfen önce şu sınavları kaydedin : " + eksiksinavlar);
                 return;
             }
             // Column 1 of dgraporSalonlar holds the selection checkbox; at least one room must be
@@ -46,9 +46,9 @@ namespace SinavDagitimProgramiv2
                 // Parsing needs the cell text to be "True" or "False". An empty cell (null value)
                 // throws here instead of being skipped.
                 if (!bool.Parse(dgrv.Cells[1].Value.ToString())) continue;
-                // i is the seat number, and a, b and satir give the seat map shape read from
-                // columns 3 to 5 of the room row.
-                short i, a, b, satir;
+                // i is the seat number, and sutunsayisi, satirsayisi and siradakiogrenci give the seat map
+                // shape read from columns 3 to 5 of the room row.
+                short i, sutunsayisi, satirsayisi, siradakiogrenci;
 
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
@@ -105,24 +105,24 @@ namespace SinavDagitimProgramiv2
                                 table.AddCell(cellgoster("                                                        ", "UNDERLINE"));
                             }
                         }
-                        string ayr = "";
-                        using (SQLiteCommand yzc = new SQLiteCommand("select distinct ogrenciler.sinav, dagbilgileri.sinif_id from dagitimlar,salonogrenciler dagbilgileri,ogrenciler where dagitimlar.dagitim_id=@dagitimid and dagbilgileri.salon_id=@salon and dagitimlar.dagitim_id = dagbilgileri.dagitim_id and ogrenciler.id = dagbilgileri.ogrenci_no", baglan))
+                        string salonsinavlari = "";
+                        using (SQLiteCommand cmdsinavlar = new SQLiteCommand("select distinct ogrenciler.sinav, dagbilgileri.sinif_id from dagitimlar,salonogrenciler dagbilgileri,ogrenciler where dagitimlar.dagitim_id=@dagitimid and dagbilgileri.salon_id=@salon and dagitimlar.dagitim_id = dagbilgileri.dagitim_id and ogrenciler.id = dagbilgileri.ogrenci_no", baglan))
                         {
-                            yzc.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
-                            yzc.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
-                            using (SQLiteDataReader yzo = yzc.ExecuteReader())
+                            cmdsinavlar.Parameters.AddWithValue("@dagitimid", txtDagitimId.Text);
+                            cmdsinavlar.Parameters.AddWithValue("@salon", dgrv.Cells[0].Value.ToString());
+                            using (SQLiteDataReader sinavoku = cmdsinavlar.ExecuteReader())
                             {
-                                while (yzo.Read())
+                                while (sinavoku.Read())
                                 {
-                                    string[] sinavbilgileri = sinavbilgi(yzo[0].ToString());
-                                    ayr += "(" + sinavbilgileri[0] + "-" + sinavbilgileri[1] + ")[Sınıf:" + yzo[1].ToString() + "] ,";
+                                    string[] sinavbilgileri = sinavbilgi(sinavoku[0].ToString());
+                                    salonsinavlari += "(" + sinavbilgileri[0] + "-" + sinavbilgileri[1] + ")[Sınıf:" + sinavoku[1].ToString() + "] ,";
                                 }
                             }
                         }
                         // This strips only the final comma. "(x-y)[Sınıf:9] ," becomes
                         // "(x-y)[Sınıf:9] " and keeps the trailing space.
-                        ayr = ayr.Trim(',');
-                        PdfPCell cell4 = cellgoster(ayr, "BOLD");
+                        salonsinavlari = salonsinavlari.Trim(',');
+                        PdfPCell cell4 = cellgoster(salonsinavlari, "BOLD");
                         cell4.Colspan = 7;
                         cell4.HorizontalAlignment = Element.ALIGN_CENTER;
                         table.AddCell(cell4);
@@ -138,12 +138,12 @@ namespace SinavDagitimProgramiv2
                 }
                 document.NewPage();
                 // Seats are numbered from 1 across the whole room, running block by block. With
-                // a=3, b=5 and satir=2 the map holds 30 seats, and block s covers seats s*10+1 to
-                // s*10+10.
+                // sutunsayisi=3, satirsayisi=5 and siradakiogrenci=2 the map holds 30 seats, and block s
+                // covers seats s*10+1 to s*10+10.
                 i = 1;
-                a = short.Parse(dgrv.Cells[3].Value.ToString());
-                b = short.Parse(dgrv.Cells[4].Value.ToString());
-                satir = short.Parse(dgrv.Cells[5].Value.ToString());
+                sutunsayisi = short.Parse(dgrv.Cells[3].Value.ToString());
+                satirsayisi = short.Parse(dgrv.Cells[4].Value.ToString());
+                siradakiogrenci = short.Parse(dgrv.Cells[5].Value.ToString());
                 PdfPTable table4 = new PdfPTable(2);
                 table4.WidthPercentage = 100;
                 PdfPCell cell6 = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "BOLD");
@@ -160,20 +160,21 @@ namespace SinavDagitimProgramiv2
                 table4.AddCell(cell8);
                 document.Add(table4);
 
-                // The outer table has one column per block (a), and each block is a nested table.
-                PdfPTable raporTablosu = new PdfPTable(a);
+                // The outer table has one column per block (sutunsayisi), and each block is a nested
+                // table.
+                PdfPTable raporTablosu = new PdfPTable(sutunsayisi);
                 raporTablosu.WidthPercentage = 100;
                 raporTablosu.DefaultCell.Padding = 10;
                 raporTablosu.DefaultCell.BorderWidth = 0;
 
-                for (int s = 0; s < a; s++)
+                for (int s = 0; s < sutunsayisi; s++)
                 {
-                    // The nested table has satir columns, so its cells wrap into b rows of satir
-                    // seats.
-                    PdfPTable temp = new PdfPTable(satir);
-                    for (int j = 0; j < b; j++)
+                    // The nested table has siradakiogrenci columns, so its cells wrap into satirsayisi rows
+                    // of siradakiogrenci seats.
+                    PdfPTable blok = new PdfPTable(siradakiogrenci);
+                    for (int j = 0; j < satirsayisi; j++)
                     {
-                        for (int k = 0; k < satir; k++)
+                        for (int k = 0; k < siradakiogrenci; k++)
                         {
                             // One query runs per seat. Element 3 names the photo file, and an
                             // empty element 0 marks an unused seat.
@@ -191,20 +192,20 @@ namespace SinavDagitimProgramiv2
                                 cell9.Border = Rectangle.NO_BORDER;
                                 cell9.FixedHeight = 40f;
                                 cell9.HorizontalAlignment = Element.ALIGN_CENTER;
-                                PdfPTable temp2 = new PdfPTable(1);
-                                temp2.AddCell(cell9);
-                                temp2.AddCell(cellgoster(i + "-" + yerbilgisi[0] + "-" + yerbilgisi[1] + "-" + yerbilgisi[2], "UNDERLINE"));
-                                temp.AddCell(temp2);
+                                PdfPTable resimblok = new PdfPTable(1);
+                                resimblok.AddCell(cell9);
+                                resimblok.AddCell(cellgoster(i + "-" + yerbilgisi[0] + "-" + yerbilgisi[1] + "-" + yerbilgisi[2], "UNDERLINE"));
+                                blok.AddCell(resimblok);
                             }
                             else
                             {
-                                if (yerbilgisi[0] == "") temp.AddCell(cellgoster(i + "-Kullanılmıyor", "UNDERLINE"));
-                                else temp.AddCell(cellgoster(i + "-" + yerbilgisi[0] + "-" + yerbilgisi[1] + "-" + yerbilgisi[2], "UNDERLINE"));
+                                if (yerbilgisi[0] == "") blok.AddCell(cellgoster(i + "-Kullanılmıyor", "UNDERLINE"));
+                                else blok.AddCell(cellgoster(i + "-" + yerbilgisi[0] + "-" + yerbilgisi[1] + "-" + yerbilgisi[2], "UNDERLINE"));
                             }
                             i++;
                         }
                     }
-                    raporTablosu.AddCell(temp);
+                    raporTablosu.AddCell(blok);
                 }
                 document.Add(raporTablosu);
                 lisansetiket(writer, document);
@@ -246,11 +247,11 @@ namespace SinavDagitimProgramiv2
                                         // empty text is written to make sure the blank padding
                                         // page is really emitted.
                                         document.NewPage();
-                                        PdfContentByte huh = writer.DirectContent;
-                                        huh.BeginText();
-                                        huh.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8.0F);
-                                        huh.ShowTextAligned(Element.ALIGN_RIGHT, "", 0.0f, 0.0f, 0);
-                                        huh.EndText();
+                                        PdfContentByte bosicerik = writer.DirectContent;
+                                        bosicerik.BeginText();
+                                        bosicerik.SetFontAndSize(BaseFont.CreateFont(BaseFont.TIMES_ROMAN, "Cp1254", false), 8.0F);
+                                        bosicerik.ShowTextAligned(Element.ALIGN_RIGHT, "", 0.0f, 0.0f, 0);
+                                        bosicerik.EndText();
                                         continue;
                                     }
                                     document.NewPage();
@@ -321,7 +322,7 @@ namespace SinavDagitimProgramiv2
                 // The row number increases by one per room, starting at 1.
                 table.AddCell(cellgoster(k++.ToString(), "UNDERLINE"));
                 table.AddCell(cellgoster(dgr.Cells[2].Value.ToString(), "UNDERLINE"));
-                string aadi = "";
+                string gozetmen = "";
                 using (SQLiteConnection baglan = new SQLiteConnection(anasayfa.cs))
                 {
                     baglan.Open();
@@ -335,12 +336,12 @@ namespace SinavDagitimProgramiv2
                             // found, the cell stays empty.
                             if (oku.Read())
                             {
-                                aadi = oku[0].ToString();
+                                gozetmen = oku[0].ToString();
                             }
                         }
                     }
                 }
-                table.AddCell(cellgoster(aadi, "BOLD"));
+                table.AddCell(cellgoster(gozetmen, "BOLD"));
             }
             document.Add(table);
             lisansetiket(writer, document);
@@ -357,8 +358,8 @@ namespace SinavDagitimProgramiv2
             // DataGridView' daki tüm satırları silme
             if (dgOgrenciEkle.Rows.Count <= 0) return;
             // The default button is No, so pressing Enter keeps the rows.
-            DialogResult a = MessageBox.Show("Tüm satırları silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            if (a == System.Windows.Forms.DialogResult.Yes)
+            DialogResult soru = MessageBox.Show("Tüm satırları silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            if (soru == DialogResult.Yes)
             {
                 this.dgOgrenciEkle.Rows.Clear();
                 // After Clear the count is 0, which also updates TotalStudents.
@@ -382,10 +383,10 @@ namespace SinavDagitimProgramiv2
         /// </summary>
         private void btnSecimiSinifaUygula_Click(object sender, EventArgs e)
         {
-            string d = dgSinifEkle.SelectedRows[0].Cells[0].Value.ToString();
+            string sinif = dgSinifEkle.SelectedRows[0].Cells[0].Value.ToString();
             foreach (DataGridViewRow dgrv in dgSinifEkle.Rows)
             {
-                if (dgrv.Cells[0].Value.ToString() == d)
+                if (dgrv.Cells[0].Value.ToString() == sinif)
                 {
                     dgrv.Cells[2].Value = dgSinifEkle.SelectedRows[0].Cells[2].Value;
                 }

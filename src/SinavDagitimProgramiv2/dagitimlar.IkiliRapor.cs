@@ -227,12 +227,12 @@ namespace SinavDagitimProgramiv2
                                     string resimyol = System.Windows.Forms.Application.StartupPath + "\\ogrohoto\\" + bilgiler[3].ToString() + ".jpg";
                                     if (System.IO.File.Exists(resimyol))
                                     {
-                                        iTextSharp.text.Image png = iTextSharp.text.Image.GetInstance(resimyol);
+                                        iTextSharp.text.Image resim = iTextSharp.text.Image.GetInstance(resimyol);
                                         // Keeps the aspect ratio within 40×40, matching the cell's
                                         // fixed height of 40.
-                                        png.ScaleToFit(40f, 40f);
+                                        resim.ScaleToFit(40f, 40f);
 
-                                        PdfPCell cell = new PdfPCell(png);
+                                        PdfPCell cell = new PdfPCell(resim);
                                         cell.Border = Rectangle.NO_BORDER;
                                         cell.FixedHeight = 40;
                                         cell.HorizontalAlignment = Element.ALIGN_CENTER;

@@ -71,17 +71,17 @@ namespace SinavDagitimProgramiv2
                     {
                       doc.NewPage();
                         int oturanno = 1;
-                        int satir = Int16.Parse(r.Cells[3].Value.ToString());
-                        int sutun = Int16.Parse(r.Cells[4].Value.ToString());
-                        int sutunsayisi = Int16.Parse(r.Cells[5].Value.ToString());
-                        PdfPTable test = new PdfPTable(2);
-                        test.WidthPercentage = 100;
+                        int sutunsayisi = Int16.Parse(r.Cells[3].Value.ToString());
+                        int satirsayisi = Int16.Parse(r.Cells[4].Value.ToString());
+                        int siradakiogrenci = Int16.Parse(r.Cells[5].Value.ToString());
+                        PdfPTable baslik = new PdfPTable(2);
+                        baslik.WidthPercentage = 100;
                         PdfPCell hedeftekst = cellgoster(anasayfa.okultanimi[0] + " " + anasayfa.okultanimi[1] + " " + anasayfa.okultanimi[2], "sol");
                         hedeftekst.Border = Rectangle.NO_BORDER;
-                        test.AddCell(hedeftekst);
+                        baslik.AddCell(hedeftekst);
                         PdfPCell tarih = cellgoster(dateTarih.Value.ToString("dd.MM.yyyy") + " Tarihli " + txtDagitimAdi.Text, "sag");
                         tarih.Border = Rectangle.NO_BORDER;
-                        test.AddCell(tarih);
+                        baslik.AddCell(tarih);
                         PdfPCell cell = cellgoster(r.Cells[2].Value.ToString() + " NOLU SALONUN OTURMA DÜZENİ PLANI", "orta");
                         cell.Colspan = 2;
                         cell.HorizontalAlignment = Element.ALIGN_CENTER;
@@ -89,22 +89,22 @@ namespace SinavDagitimProgramiv2
                         cell.Padding = 10;
 
 
-                        test.AddCell(cell);
-                        doc.Add(test);
+                        baslik.AddCell(cell);
+                        doc.Add(baslik);
                         // The outer table gets one column per value in cell 3 of the selected row.
-                        // Each of those cells holds a nested table of sutun × sutunsayisi seat
-                        // cells. The nested table has sutunsayisi columns, so each group fills
+                        // Each of those cells holds a nested table of satirsayisi × siradakiogrenci seat
+                        // cells. The nested table has siradakiogrenci columns, so each group fills
                         // whole rows of that table.
-                        PdfPTable table = new PdfPTable(satir);
+                        PdfPTable table = new PdfPTable(sutunsayisi);
                         table.WidthPercentage = 100;
                         table.DefaultCell.Padding = 10;
                         table.DefaultCell.BorderWidth = 0;
-                        for (int m = 0; m < satir; m++)
+                        for (int m = 0; m < sutunsayisi; m++)
                         {
-                            PdfPTable ic = new PdfPTable(sutunsayisi);
-                            for (int g = 0; g < sutun; g++)
+                            PdfPTable ic = new PdfPTable(siradakiogrenci);
+                            for (int g = 0; g < satirsayisi; g++)
                             {
-                                for (int m2 = 0; m2 < sutunsayisi; m2++)
+                                for (int m2 = 0; m2 < siradakiogrenci; m2++)
                                 {
 
                                     // Seats are numbered row by row across every group, so
@@ -119,13 +119,13 @@ namespace SinavDagitimProgramiv2
                                     string imagePath = System.Windows.Forms.Application.StartupPath + @"/Resources/" + oturanlar[3] + ".jpg";
                                     if (System.IO.File.Exists(imagePath))
                                     {
-                                        iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(imagePath);
+                                        iTextSharp.text.Image resim = iTextSharp.text.Image.GetInstance(imagePath);
                                         // The photo is scaled to fit 40×40 points, which matches
                                         // the cell's fixed height of 40, so every photo seat has
                                         // the same height.
-                                        gif.ScaleToFit(40, 40);
+                                        resim.ScaleToFit(40, 40);
                                         
-                                        PdfPCell hucre = new PdfPCell(gif);
+                                        PdfPCell hucre = new PdfPCell(resim);
                                         hucre.Border = Rectangle.NO_BORDER;
                                         hucre.FixedHeight = 40;
                                         hucre.HorizontalAlignment = Element.ALIGN_CENTER;
@@ -249,12 +249,12 @@ namespace SinavDagitimProgramiv2
                                 {
                                     while (dr.Read())
                                     {
-                                       String[] ad2ay = sinavbilgi(dr[6].ToString());
+                                       String[] sinav = sinavbilgi(dr[6].ToString());
                                        table.AddCell(cellgoster(dr[5].ToString(), "orta"));
                                         table.AddCell(cellgoster(dr[0].ToString() + " " + dr[1].ToString(),"orta" ));
                                         table.AddCell(cellgoster(dr[2].ToString(),"orta"));
                                         table.AddCell(cellgoster(anasayfa.adisoyadikisalt(dr[3].ToString() + " " + dr[4].ToString()),"sol"));
-                                        table.AddCell(cellgoster(kisalt(ad2ay[1],20),"orta"));
+                                        table.AddCell(cellgoster(kisalt(sinav[1],20),"orta"));
                                         table.AddCell(cellgoster("","orta"));
                                         // Every student is printed with "GELMEDİ" in advance. The
                                         // column is meant to be filled in on paper at the exam.
@@ -277,10 +277,10 @@ namespace SinavDagitimProgramiv2
 
                                         while (dr2.Read())
                                         {
-                                            String[] ad2ay = sinavbilgi(dr2[0].ToString());
+                                            String[] sinav = sinavbilgi(dr2[0].ToString());
                                             // Each entry ends with ", ", so the list carries a
                                             // trailing separator.
-                                            eksik = eksik + " " +ad2ay[0] +" "+ ad2ay[1] + "(" + dr2[1].ToString() + ")" + ", ";
+                                            eksik = eksik + " " +sinav[0] +" "+ sinav[1] + "(" + dr2[1].ToString() + ")" + ", ";
                                             
                                             
                                         }
@@ -482,10 +482,10 @@ namespace SinavDagitimProgramiv2
             // The font is loaded from a path relative to the working directory with CP1254
             // encoding, so Turkish letters such as İ, Ş and Ğ can be printed. It is not embedded
             // (false). A new BaseFont is created on each call.
-            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
+            BaseFont yazitipi = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
             // The size comes from the form's numeric control when each cell is built. A change to
             // it mid-report affects only the cells built after the change.
-            iTextSharp.text.Font normalfont = new iTextSharp.text.Font(puanyildiz, (float)numFontSize.Value , iTextSharp.text.Font.NORMAL);
+            iTextSharp.text.Font normalfont = new iTextSharp.text.Font(yazitipi, (float)numFontSize.Value , iTextSharp.text.Font.NORMAL);
 
             PdfPCell xhucre = new PdfPCell(new Phrase(text, normalfont));
 
@@ -503,10 +503,10 @@ namespace SinavDagitimProgramiv2
         private PdfPCell cellkucuk(string text, string konum)
         {
 
-            BaseFont puanyildiz = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
+            BaseFont yazitipi = BaseFont.CreateFont("./bildiri/P052003l.afm", "CP1254", false);
             // Uses the same font three points smaller. For example, a size of 10 gives 7, and a
             // setting of 3 or less gives a size of zero or below.
-            iTextSharp.text.Font normalfont = new iTextSharp.text.Font(puanyildiz, (float)numFontSize.Value - 3.0f, iTextSharp.text.Font.NORMAL);
+            iTextSharp.text.Font normalfont = new iTextSharp.text.Font(yazitipi, (float)numFontSize.Value - 3.0f, iTextSharp.text.Font.NORMAL);
 
             PdfPCell xhucre = new PdfPCell(new Phrase(text, normalfont));
 

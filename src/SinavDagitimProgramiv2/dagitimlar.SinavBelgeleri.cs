@@ -303,9 +303,9 @@ Where Atamalar.dagitim_id = @DagitimId and Atamalar.sinif_id = @SinifAdi order b
                                             // The image is fitted into 40x40 points and placed
                                             // beside the text in a nested two-column table, which
                                             // then fills the single middle cell.
-                                            iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(resimyol);
-                                            gif.ScaleToFit(40f, 40f);
-                                            PdfPCell imgcell1 = new PdfPCell(gif);
+                                            iTextSharp.text.Image resim = iTextSharp.text.Image.GetInstance(resimyol);
+                                            resim.ScaleToFit(40f, 40f);
+                                            PdfPCell imgcell1 = new PdfPCell(resim);
 
                                             imgcell1.FixedHeight = 40f;
                                             imgcell1.HorizontalAlignment = Element.ALIGN_CENTER;
@@ -437,23 +437,23 @@ inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
                                 {
                                     while (rdr.Read())
                                     {
-                                        string[] sinavbilgi2 = sinavbilgi(rdr[8].ToString());
+                                        string[] sinav = sinavbilgi(rdr[8].ToString());
 
-                                        string[] ustbilgi = { rdr[0].ToString(), rdr[1].ToString(), rdr[2].ToString(), rdr[3].ToString(), rdr[4].ToString(), rdr[5].ToString(), rdr[6].ToString(), rdr[7].ToString(), sinavbilgi2[0], sinavbilgi2[1] };
+                                        string[] ustbilgi = { rdr[0].ToString(), rdr[1].ToString(), rdr[2].ToString(), rdr[3].ToString(), rdr[4].ToString(), rdr[5].ToString(), rdr[6].ToString(), rdr[7].ToString(), sinav[0], sinav[1] };
                                         // A new reader opens the exam file once per student row,
                                         // and the paper is copied again for each one.
                                         iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(@"sinavlar\" + rdr[8].ToString() + @".pdf");
-                                        int pagecount1 = reader.NumberOfPages;
-                                        int pagecount3 = reader.NumberOfPages;
+                                        int toplamsayfa = reader.NumberOfPages;
+                                        int sinavsayfa = reader.NumberOfPages;
                                         bool boslusayfa = false;
                                         // An odd page count is padded with one blank page, so each
                                         // student's paper has an even length. With 3 pages,
-                                        // pagecount1 becomes 4 while pagecount3 stays 3, so the
+                                        // toplamsayfa becomes 4 while sinavsayfa stays 3, so the
                                         // numbering reads "1/3" to "3/3" and the blank page gets
                                         // no number.
-                                        if (pagecount1 % 2 == 1)
+                                        if (toplamsayfa % 2 == 1)
                                         {
-                                            pagecount1 += 1;
+                                            toplamsayfa += 1;
                                             boslusayfa = true;
                                         }
 
@@ -462,9 +462,9 @@ inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
 
 
 
-                                        while (pagecount <= pagecount1)
+                                        while (pagecount <= toplamsayfa)
                                         {
-                                            if (boslusayfa == true && pagecount == pagecount1)
+                                            if (boslusayfa == true && pagecount == toplamsayfa)
                                             {
                                                 // The blank page still opens a text block with an
                                                 // empty string, so the page is emitted instead of
@@ -489,7 +489,7 @@ inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
                                                 // rdr[5] is the hall name: the conference hall's
                                                 // pages get no header.
                                                 if (rdr[5].ToString() != "Konferans Salonu")
-                                                    OnEndPage(writer, document, pagecount + "/" + pagecount3, ustbilgi);
+                                                    OnEndPage(writer, document, pagecount + "/" + sinavsayfa, ustbilgi);
                                                 lisansetiket(writer, document);
                                             }
                                             pagecount++;

@@ -12,19 +12,19 @@ namespace SinavDagitimProgramiv2
         {
             // This counts the selected class rows whose third cell reads "False". The message
             // calls these sections that have no students.
-            int oo = 0;
+            int sinavsizsube = 0;
             foreach (DataGridViewRow satir in dgSinifEkle.Rows)
             {
                 if (satir.Cells[2].Value.ToString() == "False")
                 {
-                    oo = oo + 1;
+                    sinavsizsube = sinavsizsube + 1;
                 }
             }
-            if (oo > 0)
+            if (sinavsizsube > 0)
             {
                 // The default button is No, so pressing Enter cancels and returns the user to
                 // class selection.
-                DialogResult soru = MessageBox.Show(oo.ToString() + " adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", "Şube Hatası", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                DialogResult soru = MessageBox.Show(sinavsizsube.ToString() + " adet şubeye ait öğrenci bulunmamaktadır.Farklı bir sınıf seçmek için Hayır butonuna basınız.Şubedeki diğer öğrencilerle devam etmek için Evet butonuna basınız.", "Şube Hatası", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (soru != System.Windows.Forms.DialogResult.Yes)
                 {
                     return;
@@ -374,28 +374,28 @@ namespace SinavDagitimProgramiv2
                     // sirax is the 1-based seat number inside the current room. It runs across all
                     // nested loops and stops at the room's capacity in cell 3.
                     int sirax = 1;
-                    int siray = short.Parse(satir.Cells[4].Value.ToString());
-                    int sinifsayisi = short.Parse(satir.Cells[5].Value.ToString());
-                    int salonsayisi = short.Parse(satir.Cells[6].Value.ToString());
-                    int ogrencisayisi = short.Parse(satir.Cells[3].Value.ToString());
+                    int sutunsayisi = short.Parse(satir.Cells[4].Value.ToString());
+                    int satirsayisi = short.Parse(satir.Cells[5].Value.ToString());
+                    int siradakiogrenci = short.Parse(satir.Cells[6].Value.ToString());
+                    int kapasite = short.Parse(satir.Cells[3].Value.ToString());
                     string[] ogrencibilgi;
-                    // The loops visit siray blocks, then sinifsayisi rows, then salonsayisi seats
-                    // per row. The seat numbering in ogrencisec uses salonsayisi as the row width,
-                    // so both must use the same cell values.
-                    for (int sy = 0; sy < siray; sy++)
+                    // The loops visit sutunsayisi blocks, then satirsayisi rows, then siradakiogrenci
+                    // seats per row. The seat numbering in ogrencisec uses siradakiogrenci as the row
+                    // width, so both must use the same cell values.
+                    for (int sy = 0; sy < sutunsayisi; sy++)
                     {
-                        for (int sx = 0; sx < sinifsayisi; sx++)
+                        for (int sx = 0; sx < satirsayisi; sx++)
                         {
-                            for (int s = 0; s < salonsayisi; s++)
+                            for (int s = 0; s < siradakiogrenci; s++)
                             {
                                 // This break only leaves the innermost loop. The outer loops keep
                                 // running but place nobody once capacity is passed.
-                                if (sirax > ogrencisayisi)
+                                if (sirax > kapasite)
                                 {
                                     break;
                                 }
 
-                                ogrencibilgi = ogrencisec(salonsayisi, sinifsayisi, dagitimid, short.Parse(satir.Cells[0].Value.ToString()), sirax, siradegeriogr);
+                                ogrencibilgi = ogrencisec(siradakiogrenci, satirsayisi, dagitimid, short.Parse(satir.Cells[0].Value.ToString()), sirax, siradegeriogr);
                                 // An empty id leaves the seat empty, but sirax still advances so
                                 // numbering stays aligned with the physical layout.
                                 if (ogrencibilgi[0] != "")
@@ -444,16 +444,16 @@ namespace SinavDagitimProgramiv2
             // Chosen students still at status 0 are written with salon_id 0 and seat 0, which marks
             // them as not seated in this distribution. The count drives the final message.
             int siradakiogrsayi = 0;
-            using (SQLiteConnection cnstakmada = new SQLiteConnection(anasayfa.cs))
+            using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
             {
-                cnstakmada.Open();
-                using (SQLiteCommand cmdsiradaki = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1' ", cnstakmada))
+                baglanti.Open();
+                using (SQLiteCommand cmdsiradaki = new SQLiteCommand("select id,sinif || '/' || sube from ogrenciler where ogrencidurum = '0' and ogrencisinav = '1' ", baglanti))
                 {
                     using (SQLiteDataReader drsiradaki = cmdsiradaki.ExecuteReader())
                     {
                         while (drsiradaki.Read())
                         {
-                            using (SQLiteCommand cmdogrekle = new SQLiteCommand(cnstakmada))
+                            using (SQLiteCommand cmdogrekle = new SQLiteCommand(baglanti))
                             {
                                 cmdogrekle.CommandText = "insert into salonogrenciler (dagitim_id,ogrenci_no,salon_id,salon_sira_no,sinif_id) values (@parametre1,@parametre2,@parametre3,@parametre4,@parametre5) ";
                                 cmdogrekle.Parameters.AddWithValue("@parametre1", dagitimid);
@@ -474,10 +474,10 @@ namespace SinavDagitimProgramiv2
             if (siradakiogrsayi > 0)
             {
                 MessageBox.Show(siradakiogrsayi.ToString() + " adet öğrenci dağıtılamadı. Öğrenci seçiminden hariç tutuluyor.");
-                using (SQLiteConnection cnstakmada = new SQLiteConnection(anasayfa.cs))
+                using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
                 {
-                    cnstakmada.Open();
-                    using (SQLiteCommand cmddagitim = new SQLiteCommand(cnstakmada))
+                    baglanti.Open();
+                    using (SQLiteCommand cmddagitim = new SQLiteCommand(baglanti))
                     {
                         cmddagitim.CommandText = "update ogrenciler set ogrencidurum = 0,ogrencisinav = '0' where id in (select ogrenci_no from salonogrenciler where salon_id = 0) and ogrencidurum = '0' and ogrencisinav = '1'";
                         cmddagitim.ExecuteNonQuery();
