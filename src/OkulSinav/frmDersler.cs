@@ -85,26 +85,26 @@ namespace OkulSinav
 		/// </summary>
 		private void dersListele()
 		{
-			using (SQLiteConnection sQLiteConnection = new SQLiteConnection(anasayfa.cs))
+			using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
 			{
-				sQLiteConnection.Open();
-				using (SQLiteCommand sQLiteCommand = new SQLiteCommand(LocalStringTable.StringLookup.Get(0), sQLiteConnection))
+				baglanti.Open();
+				using (SQLiteCommand komut = new SQLiteCommand(LocalStringTable.StringLookup.Get(0), baglanti))
 				{
-					using (SQLiteDataReader sQLiteDataReader = sQLiteCommand.ExecuteReader())
+					using (SQLiteDataReader oku = komut.ExecuteReader())
 					{
-						int num = 0;
+						int dersSayisi = 0;
 						dgDersList.Rows.Clear();
-						while (sQLiteDataReader.Read())
+						while (oku.Read())
 						{
-							string text = LocalStringTable.StringLookup.Get(130);
-							if (File.Exists(LocalStringTable.StringLookup.Get(136) + sQLiteDataReader[0]?.ToString() + LocalStringTable.StringLookup.Get(158)))
+							string durum = LocalStringTable.StringLookup.Get(130);
+							if (File.Exists(LocalStringTable.StringLookup.Get(136) + oku[0]?.ToString() + LocalStringTable.StringLookup.Get(158)))
 							{
-								text = LocalStringTable.StringLookup.Get(170);
+								durum = LocalStringTable.StringLookup.Get(170);
 							}
-							dgDersList.Rows.Add(sQLiteDataReader[0]?.ToString(), sQLiteDataReader[1]?.ToString(), sQLiteDataReader[2]?.ToString(), text);
-							num++;
+							dgDersList.Rows.Add(oku[0]?.ToString(), oku[1]?.ToString(), oku[2]?.ToString(), durum);
+							dersSayisi++;
 						}
-						lblToplamDers.Text = num.ToString() + LocalStringTable.StringLookup.Get(184);
+						lblToplamDers.Text = dersSayisi.ToString() + LocalStringTable.StringLookup.Get(184);
 					}
 				}
 			}
@@ -135,27 +135,27 @@ namespace OkulSinav
 
 		private void btnKaydet_Click(object sender, EventArgs e)
 		{
-			using (SQLiteConnection sQLiteConnection = new SQLiteConnection(anasayfa.cs))
+			using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
 			{
-				sQLiteConnection.Open();
-				using (SQLiteCommand sQLiteCommand = new SQLiteCommand(sQLiteConnection))
+				baglanti.Open();
+				using (SQLiteCommand komut = new SQLiteCommand(baglanti))
 				{
 					// The visibility of lblYeniKayit is the mode flag. Visible means insert;
 					// hidden means update the selected row by its id from hidden column 0.
 					if (lblYeniKayit.Visible)
 					{
-						sQLiteCommand.CommandText = LocalStringTable.StringLookup.Get(204);
+						komut.CommandText = LocalStringTable.StringLookup.Get(204);
 					}
 					else
 					{
-						sQLiteCommand.CommandText = LocalStringTable.StringLookup.Get(328) + "@id";
-						sQLiteCommand.Parameters.AddWithValue("@id", dgDersList.SelectedRows[0].Cells[0].Value.ToString());
+						komut.CommandText = LocalStringTable.StringLookup.Get(328) + "@id";
+						komut.Parameters.AddWithValue("@id", dgDersList.SelectedRows[0].Cells[0].Value.ToString());
 					}
 					// Both the insert and update texts must use the parameter names from entries
 					// 450 and 466.
-					sQLiteCommand.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(450), txtSinif.Text);
-					sQLiteCommand.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(466), txtDersAdi.Text);
-					sQLiteCommand.ExecuteNonQuery();
+					komut.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(450), txtSinif.Text);
+					komut.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(466), txtDersAdi.Text);
+					komut.ExecuteNonQuery();
 					MessageBox.Show(LocalStringTable.StringLookup.Get(486));
 					btnKapat_Click(null, null);
 					dersListele();
@@ -169,14 +169,14 @@ namespace OkulSinav
 			DialogResult dialogResult = MessageBox.Show(LocalStringTable.StringLookup.Get(510), LocalStringTable.StringLookup.Get(568), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 			if (dialogResult == DialogResult.Yes)
 			{
-				using (SQLiteConnection sQLiteConnection = new SQLiteConnection(anasayfa.cs))
+				using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
 				{
-					sQLiteConnection.Open();
-					using (SQLiteCommand sQLiteCommand = new SQLiteCommand(sQLiteConnection))
+					baglanti.Open();
+					using (SQLiteCommand komut = new SQLiteCommand(baglanti))
 					{
-						sQLiteCommand.CommandText = LocalStringTable.StringLookup.Get(580) + "@id";
-						sQLiteCommand.Parameters.AddWithValue("@id", dgDersList.SelectedRows[0].Cells[0].Value.ToString());
-						sQLiteCommand.ExecuteNonQuery();
+						komut.CommandText = LocalStringTable.StringLookup.Get(580) + "@id";
+						komut.Parameters.AddWithValue("@id", dgDersList.SelectedRows[0].Cells[0].Value.ToString());
+						komut.ExecuteNonQuery();
 					}
 				}
 				MessageBox.Show(LocalStringTable.StringLookup.Get(642));
@@ -316,10 +316,10 @@ namespace OkulSinav
 			}
 			try
 			{
-				using (SQLiteConnection sQLiteConnection = new SQLiteConnection(anasayfa.cs))
+				using (SQLiteConnection baglanti = new SQLiteConnection(anasayfa.cs))
 				{
-					sQLiteConnection.Open();
-					using (SQLiteCommand sQLiteCommand = new SQLiteCommand(sQLiteConnection))
+					baglanti.Open();
+					using (SQLiteCommand komut = new SQLiteCommand(baglanti))
 					{
 						string connectionString = LocalStringTable.StringLookup.Get(904) + openFileDialog.FileName + LocalStringTable.StringLookup.Get(998);
 						using (OleDbConnection connection = new OleDbConnection(connectionString))
@@ -330,10 +330,10 @@ namespace OkulSinav
 							{
 								while (oleDbDataReader.Read())
 								{
-									sQLiteCommand.CommandText = LocalStringTable.StringLookup.Get(204);
-									sQLiteCommand.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(450), oleDbDataReader[0]);
-									sQLiteCommand.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(466), oleDbDataReader[1]);
-									sQLiteCommand.ExecuteNonQuery();
+									komut.CommandText = LocalStringTable.StringLookup.Get(204);
+									komut.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(450), oleDbDataReader[0]);
+									komut.Parameters.AddWithValue(LocalStringTable.StringLookup.Get(466), oleDbDataReader[1]);
+									komut.ExecuteNonQuery();
 								}
 							}
 						}

@@ -224,7 +224,7 @@ namespace SinavDagitimProgramiv2
 
                                     // Photo file name is the fourth lookup value plus ".jpg", in
                                     // the ogrohoto folder under the program's startup path.
-                                    string resimyol = System.Windows.Forms.Application.StartupPath + "\\ogrohoto\\" + bilgiler[3].ToString() + ".jpg";
+                                    string resimyol = System.Windows.Forms.Application.StartupPath + "\\ogrohoto\\" + bilgiler[3] + ".jpg";
                                     if (System.IO.File.Exists(resimyol))
                                     {
                                         iTextSharp.text.Image resim = iTextSharp.text.Image.GetInstance(resimyol);

@@ -97,8 +97,7 @@ namespace SinavDagitimProgramiv2
 
         void kaphesapla()
         {
-            decimal ap = numSiraX.Value * numSiraY.Value * numSiraOgr.Value;
-            lblToplam.Text=ap.ToString();
+            lblToplam.Text = (numSiraX.Value * numSiraY.Value * numSiraOgr.Value).ToString();
         }
         private void btnSalonlarEkle_Click(object sender, EventArgs e)
         {
