@@ -60,8 +60,6 @@ namespace SinavDagitimProgramiv2
                                 gozmentablo.SetWidths(gozmensutun);
                                 gozmentablo.LockedWidth = true;
 
-
-
                                 // Header spans 4 columns and the distribution title spans 3, so
                                 // together they fill exactly one 7-column row.
                                 PdfPCell okuladi = cellgoster(anasayfa.okultanimi[0] + "/" + anasayfa.okultanimi[1] + "/" + anasayfa.okultanimi[2], "10");
@@ -194,18 +192,12 @@ namespace SinavDagitimProgramiv2
 
                         document.Add(oturantablo);
 
-
-
-
-
                         // One outer cell per desk, so the desks appear side by side across the
                         // page.
                         PdfPTable oturan = new PdfPTable(sırasayisi);
                         oturan.WidthPercentage = 100f;
                         oturan.DefaultCell.Padding = 10;
                         oturan.DefaultCell.BorderWidth = 0;
-
-
 
                         for (int tabloayı = 0; tabloayı < sırasayisi; tabloayı++)
                         {

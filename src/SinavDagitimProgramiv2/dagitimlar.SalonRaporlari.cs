@@ -157,9 +157,6 @@ namespace SinavDagitimProgramiv2
                         // room page.
                         lisansetiket(pdfWriter, doc);
 
-                        
-                       
-
                     }
                 }
                 doc.Close();
@@ -174,17 +171,12 @@ namespace SinavDagitimProgramiv2
                 MessageBox.Show("En az 1 adet salon seçmelisiniz");
             }
 
-
-
         }
 
         private void btnsalonlisteleri_Click(object sender, EventArgs e)
         {
             if (secimvarmi(dgraporSalonlar, 1))
             {
-
-
-
 
                 Document doc = new iTextSharp.text.Document();
                 using FileStream fs = new FileStream("salonlistesi.pdf", FileMode.Create, FileAccess.Write);
@@ -207,8 +199,6 @@ namespace SinavDagitimProgramiv2
                                 // Each selected room starts a new page before its table is built.
                                 doc.NewPage();
                                 PdfPTable table = new PdfPTable(7);
-
-
 
                                 // With LockedWidth, the seven relative widths are spread over
                                 // exactly 550 points. The widths sum to 700, so the 250 column
@@ -326,14 +316,6 @@ namespace SinavDagitimProgramiv2
                 MessageBox.Show("En az 1 adet salon seçmelisiniz");
             }
 
-
-
-
-
-
-
-
-
         }
 
         private void btnSinifListesi_Click(object sender, EventArgs e)
@@ -366,8 +348,6 @@ namespace SinavDagitimProgramiv2
                                 cmd.Parameters.AddWithValue("@sinavid", r.Cells[1].Value.ToString());
                                 doc.NewPage();
                                 PdfPTable table = new PdfPTable(5);
-
-
 
                                 table.TotalWidth = 550f;
 
@@ -439,14 +419,6 @@ namespace SinavDagitimProgramiv2
                 MessageBox.Show("En az 1 adet salon seçmelisiniz");
             }
 
-
-
-
-
-
-
-
-
         }
         private bool secimvarmi(DataGridView dg, int secimcol)
         {
@@ -509,8 +481,6 @@ namespace SinavDagitimProgramiv2
             iTextSharp.text.Font normalfont = new iTextSharp.text.Font(yazitipi, (float)numFontSize.Value - 3.0f, iTextSharp.text.Font.NORMAL);
 
             PdfPCell xhucre = new PdfPCell(new Phrase(text, normalfont));
-
-
 
             if (konum == "orta") xhucre.HorizontalAlignment = Element.ALIGN_CENTER;
             if (konum == "sol") xhucre.HorizontalAlignment = Element.ALIGN_LEFT;

@@ -460,8 +460,6 @@ inner join dagitimlar Dagitimlar ON Dagitimlar.dagitim_id = Atamalar.dagitim_id
                                         PdfContentByte cb = writer.DirectContent;
                                         int pagecount = 1;
 
-
-
                                         while (pagecount <= toplamsayfa)
                                         {
                                             if (boslusayfa == true && pagecount == toplamsayfa)

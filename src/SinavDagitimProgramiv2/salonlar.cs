@@ -104,8 +104,6 @@ namespace SinavDagitimProgramiv2
             // No is the default button, so pressing Enter does not wipe the list.
             DialogResult dr = MessageBox.Show("Mevcut Liste üzerine yazılacaktır. Devam etmek istediğinizden emin misiniz?", "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
-          
-
             if (dr == DialogResult.Yes)
             {
                 using (SQLiteConnection con = new SQLiteConnection(anasayfa.cs))
