@@ -2,11 +2,9 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Syncfusion.Pdf;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.IO;
-using System.Data.OleDb;
 
 namespace SinavDagitimProgramiv2
 {

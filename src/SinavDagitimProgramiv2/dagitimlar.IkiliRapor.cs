@@ -7,7 +7,6 @@ using System.Data.SQLite;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.draw;
-using System.Drawing.Drawing2D;
 
 namespace SinavDagitimProgramiv2
 {

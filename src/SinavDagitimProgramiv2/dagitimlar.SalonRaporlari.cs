@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.IO;
 using System.Diagnostics;
-using iTextSharp;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 namespace SinavDagitimProgramiv2

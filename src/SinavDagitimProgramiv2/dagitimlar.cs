@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Syncfusion.Pdf;
 
 namespace SinavDagitimProgramiv2
 {
