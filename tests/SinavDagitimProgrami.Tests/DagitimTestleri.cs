@@ -197,11 +197,15 @@ namespace SinavDagitimProgrami.Tests
             }
         }
     
-        /// <summary>A distribution with unplaced students, chosen, with class 9/A listed.</summary>
-        static Form SecilmisDagitim(Program p)
+        /// <summary>
+        /// A distribution with unplaced students, chosen, with class 9/A listed; oturt may change
+        /// its seats before it is chosen.
+        /// </summary>
+        static Form SecilmisDagitim(Program p, Action oturt = null)
         {
             Veri(p);
             Form d = YeniDagitim(p, "Dönem Sonu Sınavı", false, null, 0, 1);
+            if (oturt != null) oturt();
             DagitimSec(p, d);
             DataGridView siniflar = Program.Tablo(d, "dgSiniflar");
             p.Sec(siniflar, 2);
@@ -257,15 +261,14 @@ namespace SinavDagitimProgrami.Tests
         {
             using (Program p = new Program())
             {
-                Form d = SecilmisDagitim(p);
                 // The draw decides who is seated: the test seats 9/A and 9/B in Salon A's seats 1-10
-                // and leaves grade 10 unplaced, then chooses the distribution and 9/A again.
-                p.Calistir("update salonogrenciler set salon_id = 0, salon_sira_no = 0");
-                p.Calistir("update salonogrenciler set salon_id = 1, salon_sira_no = (select count(*) from salonogrenciler s"
-                    + " where s.rowid <= salonogrenciler.rowid and s.sinif_id like '9/%') where sinif_id like '9/%'");
-                DagitimSec(p, d);
-                p.Sec(Program.Tablo(d, "dgSiniflar"), 2);
-                p.Cagir(d, "dgSiniflar_CellClick");
+                // and leaves grade 10 unplaced before the distribution is chosen.
+                Form d = SecilmisDagitim(p, () =>
+                {
+                    p.Calistir("update salonogrenciler set salon_id = 0, salon_sira_no = 0");
+                    p.Calistir("update salonogrenciler set salon_id = 1, salon_sira_no = (select count(*) from salonogrenciler s"
+                        + " where s.rowid <= salonogrenciler.rowid and s.sinif_id like '9/%') where sinif_id like '9/%'");
+                });
                 var oturan = p.Sorgu("select ogrenci_no, salon_id, salon_sira_no from salonogrenciler where sinif_id = '9/A' and salon_id <> 0 order by ogrenci_no").ToList();
                 var diger = p.Sorgu("select ogrenci_no, salon_id, salon_sira_no, sinif_id from salonogrenciler where sinif_id <> '9/A' and salon_id <> 0").First();
                 // Swap with a seated student of another class.
